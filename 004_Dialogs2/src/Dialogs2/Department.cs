@@ -1,0 +1,7 @@
+namespace Dialogs2
+{
+    internal class Department
+    {
+        public virtual int Code { get; set; }
+    }
+}

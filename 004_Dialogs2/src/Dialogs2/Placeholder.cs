@@ -1,0 +1,9 @@
+namespace Dialogs2
+{
+    internal class Placeholder
+    {
+        public Placeholder()
+        {
+        }
+    }
+}
