@@ -19,7 +19,8 @@ namespace RentaFen
     {
         static void Main(string[] args)
         {
-            if (Environment.UserInteractive)
+            // Mono reports UserInteractive false and has no service control manager here
+            if (Environment.UserInteractive || Type.GetType("Mono.Runtime") != null)
             {
                 // Se ejecuta como consola/aplicación normal
                 IniciarLogica();
