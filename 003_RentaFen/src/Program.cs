@@ -489,6 +489,7 @@ namespace RentaFen
                                 Telefono1 = dataObj["telefono1"]?.ToString(),
                                 Telefono2 = dataObj["telefono2"]?.ToString(),
                                 Email = dataObj["email"]?.ToString(),
+                                FechaAlta = DateTime.TryParse(dataObj["fecha_alta"]?.ToString(), out DateTime fechaAltaProv) ? fechaAltaProv : (DateTime?)null,
                                 Comentario = dataObj["comentario"]?.ToString()
                             };
                             await RentaFen.Controller.ProveedoresCtr.InsertarProveedor(socket, prov, requestId);

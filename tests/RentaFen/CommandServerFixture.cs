@@ -53,26 +53,47 @@ namespace Tests.RentaFen
         /// <summary>Sends one message and returns the program's reply, or null when none comes in time.</summary>
         public JObject Send(object message, int waitMs = 5000)
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(message is string s ? s : JsonConvert.SerializeObject(message));
-            socket.SendAsync(new ArraySegment<byte>(bytes), WebSocketMessageType.Text, true, CancellationToken.None).Wait();
+            Post(message);
             return Receive(waitMs);
         }
 
+        /// <summary>
+        /// Sends a message and then a GET_DEPARTMENTS probe, and returns the reply the message got
+        /// before the probe's, or null when it got none. The program handles messages strictly in
+        /// order, so the probe's reply coming first shows the message was handled and answered nothing.
+        /// </summary>
+        public JObject SendExpectingNoReply(object message)
+        {
+            Post(message);
+            JObject first = Send(new { action = "GET_DEPARTMENTS", requestId = "probe" }) ?? throw new TimeoutException("no reply, not even to the probe");
+            if ((string)first["requestId"] == "probe") return null;
+            Receive(5000); // the probe's own reply, so the next test starts clean
+            return first;
+        }
+
+        void Post(object message)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes(message is string s ? s : JsonConvert.SerializeObject(message));
+            socket.SendAsync(new ArraySegment<byte>(bytes), WebSocketMessageType.Text, true, CancellationToken.None).Wait();
+        }
+
+        // Cancelling a receive aborts the socket, so a receive that times out is kept and the next
+        // call goes on waiting for it.
+        readonly byte[] buffer = new byte[1 << 16];
+        Task<WebSocketReceiveResult> pending;
+
         JObject Receive(int waitMs)
         {
-            var buffer = new byte[1 << 16];
             var ms = new MemoryStream();
-            using (var cts = new CancellationTokenSource(waitMs))
+            WebSocketReceiveResult result;
+            do
             {
-                WebSocketReceiveResult result;
-                do
-                {
-                    var t = socket.ReceiveAsync(new ArraySegment<byte>(buffer), cts.Token);
-                    try { t.Wait(); } catch (AggregateException) when (cts.IsCancellationRequested) { return null; }
-                    result = t.Result;
-                    ms.Write(buffer, 0, result.Count);
-                } while (!result.EndOfMessage);
-            }
+                if (pending == null) pending = socket.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None);
+                if (!pending.Wait(waitMs)) return null;
+                result = pending.Result;
+                pending = null;
+                ms.Write(buffer, 0, result.Count);
+            } while (!result.EndOfMessage);
             return JObject.Parse(Encoding.UTF8.GetString(ms.ToArray()));
         }
 

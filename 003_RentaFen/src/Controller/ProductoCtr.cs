@@ -63,8 +63,7 @@ namespace RentaFen.Controller
         /// <summary>
         /// Upserts a product and, when an existing row's price or stock changes, writes one
         /// adjustment row to compensaciones; both writes share one transaction, so an error before
-        /// Commit leaves neither in place. Any failure is only logged, and the caller gets no
-        /// signal.
+        /// Commit leaves neither in place. Any failure is printed and rethrown to the caller.
         /// </summary>
         public static void GuardarProductoMySQL(string id, string desc, int? seVendePor, decimal costo, decimal precio, int utilizaInventario, decimal existencia, decimal? stock, string departamento, int estatus, DateTime? fechaAlta, string imagenBase64)
         {
@@ -193,7 +192,7 @@ namespace RentaFen.Controller
                     }
                 }
             }
-            catch (Exception ex) { Console.WriteLine("Error GuardarProductoMySQL: " + ex.Message); }
+            catch (Exception ex) { Console.WriteLine("Error GuardarProductoMySQL: " + ex.Message); throw; }
         }
 
         public static async Task BuscarProductosAutocomplete(ClientWebSocket socket, string search, string requestId = null)
@@ -307,7 +306,7 @@ namespace RentaFen.Controller
                     conn.Open();
 
                     // 1. CONTAR TOTAL DE REGISTROS (Para saber cuántas páginas hay)
-                    string sqlCount = "SELECT COUNT(*) FROM productos WHERE 1=1";
+                    string sqlCount = "SELECT COUNT(*) FROM productos WHERE productoid not in('/','REC')";
                     // Filters are added only when non-empty, and each parameter is bound under the
                     // same condition, so the SQL text and the parameters always match.
                     if (!string.IsNullOrEmpty(departamento)) sqlCount += " AND departamento = @depto";
