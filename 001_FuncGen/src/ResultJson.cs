@@ -9,7 +9,7 @@ namespace FuncGen
         public string descripcion { get; set; }
         public int? valorAux { get; set; }
 
-        public ResultJson(int result, string descripcion, int? valorAux)
+        public ResultJson(int result, string descripcion, int? valorAux = null)
         {
             this.result = result;
             this.descripcion = descripcion;

@@ -119,7 +119,7 @@ namespace Dialogs
             // value.
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                selectedBox.Text = dialog.SelectedId();
+                selectedBox.Text = dialog.SelectedId;
             }
             dialog.Dispose();
         }

@@ -13,7 +13,7 @@ namespace Dialogs
         private MySqlDatabase lookupRepository = new MySqlDatabase(MainForm.LastMessage);
         private IContainer components;
         private TabPage searchTab;
-        private TabPage fourthTab;
+        private TabPage linksTab;
         private TabControl mainTabs;
         public DataGridView DetailsGrid;
         private Panel searchPanel;
@@ -451,8 +451,8 @@ namespace Dialogs
                 ItemSearchForm f6 = new ItemSearchForm(1, 0);
                 if (f6.ShowDialog() == DialogResult.OK)
                 {
-                    tb.Text = f6.GetSelectedCode();
-                    tbn.Text = f6.GetSelectedName();
+                    tb.Text = f6.SelectedCode;
+                    tbn.Text = f6.SelectedDescription;
                 }
                 f6.Dispose();
                 if (MainForm.IsDirty)

@@ -208,8 +208,8 @@ namespace Dialogs
             // ReadScale does nothing while the scale panel is hidden, so pressing P on a line
             // without a scale has no effect.
             if (scalePanel.Visible == false){return;}
-            WeighingForm weighing = new WeighingForm(Convert.ToInt32(scaleComboBox.SelectedValue), false);            
-            if (weighing.ShowDialog() == DialogResult.OK) { grossWeightBox.Text = weighing.FirstWeight().ToString(); }
+            Dialogs2.WeighingForm weighing = new Dialogs2.WeighingForm(Convert.ToInt32(scaleComboBox.SelectedValue), false);            
+            if (weighing.ShowDialog() == DialogResult.OK) { grossWeightBox.Text = weighing.FirstWeight.ToString(); }
             // The scale client is closed after the weighing dialog returns, whether it ended with
             // OK or not, so the connection is not left open.
             if (weighing.scaleClient != null) { weighing.scaleClient.Close(); }

@@ -12,7 +12,7 @@ using App.Data;
 using App.Strings;
 using Dialogs2;
 using RestSharp;
-using RestSharp.Extensions.MonoHttp;
+using System.Web;
 
 namespace Dialogs {
     public class MainForm2 : Form {
@@ -826,7 +826,7 @@ namespace Dialogs {
             } else {
                 ItemSearchForm search = new ItemSearchForm(1, 0);
                 if (search.ShowDialog() == DialogResult.OK) {
-                    target.Text = search.nz();
+                    target.Text = search.SelectedCode;
                     LoadRecord();
                 }
                 search.Dispose();
@@ -886,7 +886,7 @@ namespace Dialogs {
             } else {
                 ItemSearchForm search = new ItemSearchForm(1, 0);
                 if (search.ShowDialog() == DialogResult.OK) {
-                    target.Text = search.nz();
+                    target.Text = search.SelectedCode;
                 }
                 search.Dispose();
                 if (MainForm.IsDirty) {

@@ -130,7 +130,7 @@ namespace Dialogs
             if (MainForm.IsAdminMode)
             {
                 //Un hilo para mostrar el script de ofertas.
-                System.Threading.Thread hiloOferta = new System.Threading.Thread(new System.Threading.ThreadStart(showOfertaScript));
+                System.Threading.Thread hiloOferta = new System.Threading.Thread(new System.Threading.ThreadStart(() => showOfertaScript(null)));
 
                 hiloOferta.Start();
             }
@@ -219,7 +219,7 @@ namespace Dialogs
                 ItemSearchForm teclaNum = new ItemSearchForm(1, 0);
                 if (teclaNum.ShowDialog() == DialogResult.OK)
                 {
-                    CodeTextBox.Text = teclaNum.getNum();
+                    CodeTextBox.Text = teclaNum.SelectedCode;
                     processCodeText();
                 }
                 teclaNum.Dispose();
@@ -1091,7 +1091,7 @@ namespace Dialogs
                     byPiece = true;
                 }
 
-                WeighingForm weighing = new WeighingForm(salesGrid.SelectedCells[dvi.QuantityIndex].Value.ToString(), Convert.ToInt32(scaleComboBox.SelectedValue), Convert.ToDouble(product.Rows[0][StringTable.GetText27()]), salesGrid.SelectedCells[dvi.PromotionTypeIndex].Value.ToString(), promotion, secondaryPromotion, byPiece);
+                Dialogs2.WeighingForm weighing = new Dialogs2.WeighingForm(salesGrid.SelectedCells[dvi.QuantityIndex].Value.ToString(), Convert.ToInt32(scaleComboBox.SelectedValue), Convert.ToDouble(product.Rows[0][StringTable.GetText27()]), salesGrid.SelectedCells[dvi.PromotionTypeIndex].Value.ToString(), promotion, secondaryPromotion, byPiece);
                 if (weighing.ShowDialog() == DialogResult.OK)
                 {
                     if (byPiece)
@@ -1181,10 +1181,10 @@ namespace Dialogs
                 DiscountForm newPrecio = new DiscountForm(salesGrid.SelectedCells[dvi.ItemCodeIndex].Value.ToString(), precio);
                 if (newPrecio.ShowDialog() == DialogResult.OK)
                 {
-                    if (newPrecio.isMasivo())
+                    if (newPrecio.IsPercentDiscount)
                     {
                         //Cambio de precios masivo.
-                        double newPrecio2 = newPrecio.precioMasivoUpdate();
+                        double newPrecio2 = newPrecio.DiscountValue;
 
                         foreach (DataGridViewRow r in salesGrid.Rows)
                         {
@@ -1196,7 +1196,7 @@ namespace Dialogs
                     }
                     else
                     {
-                        updateRow(salesGrid.SelectedRows[0], cantidad, newPrecio.pricesModify(), null);
+                        updateRow(salesGrid.SelectedRows[0], cantidad, newPrecio.NewPrice, null);
                     }
 
                     SumPriceGrid();

@@ -273,16 +273,11 @@ namespace Dialogs
 
 		private void ListenToScale()
 		{
-			char[] separator = new char[]
-			{
-				','
-			};
 			this.UdpListener = new System.Net.Sockets.UdpClient(4002);
 			try
 			{
 				System.Net.IPEndPoint remoteEP;
 				byte[] bytes;
-				string[] array;
 				double value;
 				bool flag;
 				do
@@ -290,23 +285,12 @@ namespace Dialogs
 					remoteEP = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 4002);
 					bytes = this.UdpListener.Receive(ref remoteEP);
 					string @string = System.Text.Encoding.ASCII.GetString(bytes);
-					array = @string.Split(separator);
 					value = 0.0;
 					flag = false;
 					try
 					{
-						if (array.Length == 1)
+						if (WeighingForm.TryReadWeight(@string, this.scaleNumber, out value))
 						{
-							value = System.Convert.ToDouble(@string);
-							value = this.SubtractTare(value);
-							if (!this.UpdateWeightText(value.ToString(App.Strings.StringTable.GetString1661(), System.Globalization.CultureInfo.InvariantCulture)))
-							{
-								break;
-							}
-						}
-						else if (System.Convert.ToInt32(array[0]) == this.scaleNumber)
-						{
-							value = System.Convert.ToDouble(array[1]);
 							value = this.SubtractTare(value);
 							if (!this.UpdateWeightText(value.ToString(App.Strings.StringTable.GetString1661(), System.Globalization.CultureInfo.InvariantCulture)))
 							{
@@ -333,6 +317,29 @@ namespace Dialogs
 			catch (System.Exception)
 			{
 			}
+		}
+
+		/// <summary>
+		/// A datagram is "weight", or "scaleNo,weight" when several scales share the port; false
+		/// when it is another scale's. A malformed datagram throws FormatException.
+		/// </summary>
+		internal static bool TryReadWeight(string datagram, int scaleNumber, out double weight)
+		{
+			string[] array = datagram.Split(new char[] { ',' });
+			weight = 0.0;
+			if (array.Length == 1)
+			{
+				weight = System.Convert.ToDouble(datagram);
+			}
+			else if (System.Convert.ToInt32(array[0]) == scaleNumber)
+			{
+				weight = System.Convert.ToDouble(array[1]);
+			}
+			else
+			{
+				return false;
+			}
+			return true;
 		}
 
 		private double SubtractTare(double value)

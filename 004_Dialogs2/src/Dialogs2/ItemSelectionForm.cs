@@ -105,7 +105,7 @@ namespace Dialogs2 {
         public Sequence LoadEntryCount() {
             Sequence sequence = new Sequence();
             this.entryTable = this.recordFetcher.SelectByKey(StringTable.GetText172());
-            sequence.Value(Int32.Parse(this.GetCustomerField(entryTable, 2)));
+            sequence.Value = Int32.Parse(this.GetCustomerField(entryTable, 2));
             return sequence;
         }
         /// <summary>
@@ -194,12 +194,11 @@ namespace Dialogs2 {
                 this.CurrentEntry = this.recordQueries.SendRequest(invoice);
                 // CurrentEntry is dereferenced without a null check, so SendRequest must return a
                 // non-null entry for every invoice.
-                Console.WriteLine(StringTable.GetString1957() + this.CurrentEntry.Label ());
-                if (this.CurrentEntry.Code() > 0) {
+                Console.WriteLine(StringTable.GetString1957() + this.CurrentEntry.Label);
+                if (this.CurrentEntry.Code > 0) {
                     processed += this.MarkInvoiceProcessed(invoice);
                 }
                 
-                this.CurrentEntry.Label ();
             }
 
             // If any invoice was not confirmed, CurrentEntry is replaced by a summary entry with
@@ -220,7 +219,7 @@ namespace Dialogs2 {
             // invoice number as text.
             rows.Add(new string[] { StringTable.GetString1373(), 1 + "" });
 
-            return this.recordQueries.UpdateRecord(invoice.Number () + "", rows);
+            return this.recordQueries.UpdateRecord(invoice.Number + "", rows);
         }
 
         private void ItemSelectionForm_KeyDown (object sender, KeyEventArgs e) {

@@ -3,7 +3,7 @@ using System.Data;
 
 using App.Data;
 using App.Strings;
-using BtobInvoicing;
+using Dialogs;
 
 namespace Dialogs2
 {

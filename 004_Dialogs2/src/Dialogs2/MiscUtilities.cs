@@ -11,7 +11,7 @@ using System.Web.Script.Serialization;
 using System.Collections.Generic;
 using System.Net.Security;
 using App.Strings;
-using BtobInvoicing;
+using Dialogs;
 
 namespace Dialogs2
 {

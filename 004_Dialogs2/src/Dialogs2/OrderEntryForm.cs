@@ -66,7 +66,7 @@ namespace Dialogs2 {
             } else {
                 ItemSearchForm search = new ItemSearchForm(1, 0);
                 if (search.ShowDialog() == DialogResult.OK)
-                    target.Text = search.GetSelectedCode();
+                    target.Text = search.SelectedCode;
                 search.Dispose();
                 if (MainForm.IsDirty) PickProduct(target);
             }

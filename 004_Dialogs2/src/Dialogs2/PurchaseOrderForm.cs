@@ -341,7 +341,7 @@ namespace Dialogs2
                 {
                     // A chosen item is added right away. SearchProduct may then call AddProduct
                     // again, but by then the box has been cleared, so no duplicate line is added.
-                    target.Text = search.nz();
+                    target.Text = search.SelectedCode;
                     AddProduct();
                 }
                 search.Dispose();
@@ -461,7 +461,7 @@ namespace Dialogs2
                 bool flag2 = search.ShowDialog() == DialogResult.OK;
                 if (flag2)
                 {
-                    supplierCodeTextBox.Text = search.SelectedId();
+                    supplierCodeTextBox.Text = search.SelectedId;
                     LoadSupplier();
                 }
                 search.Dispose();

@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Globalization;
 using System;
 using App.Strings;
-using BtobInvoicing;
+using Dialogs;
 
 namespace Dialogs2
 {

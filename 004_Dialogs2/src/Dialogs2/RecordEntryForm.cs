@@ -57,7 +57,7 @@ namespace Dialogs2 {
                     if (result != null) {
                         // A Code() above zero counts as a successful test. Zero or below is
                         // treated as failure.
-                        if (result.Code() > 0) {
+                        if (result.Code > 0) {
                             Dialogs.MainForm.IsSoundEnabled = true;
                             MessageBox.Show(StringTable.GetString1930(), StringTable.GetString1931());
                             // The dialog closes only after a successful test, so the user can
@@ -75,7 +75,7 @@ namespace Dialogs2 {
                             // 1.
                             rows = BuildRecordRows();
                             recordFetcher.UpdateRecord (recordKey, rows);
-                            System.Windows.Forms.MessageBox.Show(StringTable.GetString1932() + result.Label());
+                            System.Windows.Forms.MessageBox.Show(StringTable.GetString1932() + result.Label);
                         }
 
                     } else {

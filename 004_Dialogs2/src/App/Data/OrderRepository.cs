@@ -4,7 +4,7 @@ using System.Data;
 using App.Strings;
 using Dialogs;
 using Dialogs2;
-using static FuncGen.SmartPoint;
+using FuncGen.SmartPoint;
 
 namespace App.Data
 {

@@ -80,13 +80,13 @@ namespace App.Data
             return this.db.ExecuteWithParams(sql, listaDeValores);
         }
 
-        public int SaveOrder(string ticketId, string tratoDePrecio, List<SmartPoint.Compra> productos, int totalDeProductos, bool incluyePreciosMayoreo = false)
+        public int SaveOrder(string ticketId, string tratoDePrecio, List<FuncGen.SmartPoint.Compra> productos, int totalDeProductos, bool incluyePreciosMayoreo = false)
         {
             List<string[]> listaDeValores = new List<string[]>();
             listaDeValores.Add(new string[] { StringTable.jds(), tratoDePrecio });
             int indice = 1;
             string extraSql = StringTable.jdt() + ticketId + StringTable.jdu() + MainForm.CurrentUserName + StringTable.jdv();
-            foreach (SmartPoint.Compra producto in productos)
+            foreach (FuncGen.SmartPoint.Compra producto in productos)
             {
                 string idAUsar = producto.productoid;
                 listaDeValores.Add(new string[] { StringTable.GetText57() + indice, idAUsar });

@@ -4,10 +4,10 @@ using System.Linq;
 using System.Net;
 using RestSharp;
 using RestSharp.Authenticators;
-using RestSharp.Deserializers;
+using RestSharp.Serialization.Json;
 
 using App.Strings;
-using BtobInvoicing;
+using Dialogs;
 using Dialogs2;
 
 namespace App.Data

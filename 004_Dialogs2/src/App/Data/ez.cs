@@ -7,7 +7,7 @@ using Dialogs2;
 using MySql.Data.MySqlClient;
 using RestSharp;
 using RestSharp.Authenticators;
-using RestSharp.Deserializers;
+using RestSharp.Serialization.Json;
 
 namespace App.Data
 {
