@@ -46,6 +46,12 @@ namespace Dialogs
 			base.Dispose();
 		}
 
+		private void SecondaryButton_Click(object sender, System.EventArgs e)
+		{
+			IsConfirmed = true;
+			Close();
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)
@@ -97,6 +103,7 @@ namespace Dialogs
 			secondaryButton.Text = StringTable.GetString812();
 			secondaryButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
 			secondaryButton.UseVisualStyleBackColor = true;
+			secondaryButton.Click += new System.EventHandler(SecondaryButton_Click);
 			infoLabel.Font = new System.Drawing.Font(StringTable.GetText6(), 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			infoLabel.ForeColor = System.Drawing.SystemColors.GrayText;
 			infoLabel.Image = (System.Drawing.Image)resources.GetObject(StringTable.GetString813());

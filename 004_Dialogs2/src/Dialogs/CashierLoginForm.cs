@@ -256,7 +256,7 @@ namespace Dialogs
                                     userRecords.Rows[0][StringTable.DaysLeftColumn()].ToString() == StringTable.GetText32())
                                 {
                                     ActivationService activation = new ActivationService();
-                                    Dialogs2.MainForm activationForm;
+                                    Form activationForm;
                                     if (activation.CanResolveHost(this.config.urlActivaciones))
                                     {
                                         if (activation.ActivateOnline() == 1)
@@ -275,21 +275,21 @@ namespace Dialogs
                                             // 258 does. Every other outcome passes true.
                                             if (result == 3)
                                             {
-                                                activationForm = new Dialogs2.MainForm(false, false);
+                                                activationForm = ActivationService.LicenceWindow(false);
                                             }
                                             else
                                             {
-                                                activationForm = new Dialogs2.MainForm(true, false);
+                                                activationForm = ActivationService.LicenceWindow(true);
                                             }
                                         }
                                         else
                                         {
-                                            activationForm = new Dialogs2.MainForm(true, false);
+                                            activationForm = ActivationService.LicenceWindow(true);
                                         }
                                     }
                                     else
                                     {
-                                        activationForm = new Dialogs2.MainForm(true, false);
+                                        activationForm = ActivationService.LicenceWindow(true);
                                     }
                                     activationForm.ShowDialog();
                                     activationForm.Dispose();
@@ -301,7 +301,7 @@ namespace Dialogs
                                 // Zero or negative days left counts as expired.
                                 if (daysLeft <= 0)
                                 {
-                                    Dialogs2.MainForm expiredForm = new Dialogs2.MainForm(false, false);
+                                    Form expiredForm = ActivationService.LicenceWindow(false);
                                     expiredForm.ShowDialog();
                                     expiredForm.Dispose();
                                     return;

@@ -522,7 +522,7 @@ namespace Dialogs
         /// </summary>
         private void mainWindowMenuItem_Click(object sender, EventArgs e)
         {
-            Dialogs2.MainForm mainForm = new Dialogs2.MainForm(false, true);
+            Form mainForm = Dialogs2.ActivationService.LicenceWindow(false);
             mainForm.ShowDialog();
         }
 
@@ -561,7 +561,7 @@ namespace Dialogs
 
         private void OpenQuantityDialog(object sender, EventArgs e)
         {
-            Dialogs2.QuantityDialog quantityDialog = new Dialogs2.QuantityDialog();
+            AboutForm quantityDialog = new AboutForm();
             quantityDialog.ShowDialog();
             quantityDialog.Dispose();
         }

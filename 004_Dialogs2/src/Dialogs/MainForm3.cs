@@ -1268,10 +1268,10 @@ namespace Dialogs
 
         void showCashOperations()
         {
-            QuantityDialog cv = new QuantityDialog();
+            AboutForm cv = new AboutForm();
             cv.ShowDialog();
 
-            if (cv.Confirmed)
+            if (cv.IsConfirmed)
             {
                 AmountEntryForm cli = new AmountEntryForm();
                 cli.ShowDialog();

@@ -132,6 +132,15 @@ namespace Dialogs2
             return 0;
 
         }
+        /// <summary>
+        /// The licence window: the registration dialog while the till is still to be activated,
+        /// otherwise the dialog that takes a licence key for an expired or refused licence.
+        /// </summary>
+        public static Form LicenceWindow(bool register)
+        {
+            return register ? (Form)new ActivationForm() : new ActivationForm2();
+        }
+
         public bool CanResolveHost(string uri)
         {
             try
