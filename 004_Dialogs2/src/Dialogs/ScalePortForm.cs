@@ -14,12 +14,14 @@ namespace Dialogs
     /// <summary>
     /// Dialog to edit the scales kept in the settings file: a scale model is picked from the list
     /// and its entries (serial port number and the name shown at the till) are edited in the grid;
-    /// saving writes the whole list back and closes.
+    /// saving writes the whole list back and closes. The grid is not bound to the list, because
+    /// Mono's grid fails when a row is added to a bound empty list.
     /// </summary>
     public class ScalePortForm : Form
     {
         SettingsStore settingsStore;
         List<Basculas> scales;
+        int shownModel = -1;
 
         private System.ComponentModel.IContainer components;
         private ComboBox modelComboBox;
@@ -45,9 +47,33 @@ namespace Dialogs
 
         private void modelComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The grid edits the model's own list, so edits are kept when another model is picked.
-            // The columns (port, name) are generated from ItemBascula.
-            portsGrid.DataSource = new BindingList<ItemBascula>(scales[modelComboBox.SelectedIndex].listItem);
+            // The rows of the model shown until now are kept before the grid shows the new one.
+            StoreRows();
+            shownModel = modelComboBox.SelectedIndex;
+            portsGrid.Rows.Clear();
+            foreach (ItemBascula item in scales[shownModel].listItem)
+            {
+                portsGrid.Rows.Add(item.puerto, item.nombre);
+            }
+        }
+
+        /// <summary>
+        /// Rows with no port are left out; a port that is not a number throws.
+        /// </summary>
+        private void StoreRows()
+        {
+            if (shownModel < 0)
+            {
+                return;
+            }
+            scales[shownModel].listItem = new List<ItemBascula>();
+            foreach (DataGridViewRow row in portsGrid.Rows)
+            {
+                if (!row.IsNewRow && row.Cells[0].Value != null)
+                {
+                    scales[shownModel].listItem.Add(new ItemBascula { puerto = Convert.ToInt32(row.Cells[0].Value), nombre = Convert.ToString(row.Cells[1].Value) });
+                }
+            }
         }
 
         private void saveButton_Click(object sender, EventArgs e)
@@ -55,6 +81,7 @@ namespace Dialogs
             try
             {
                 portsGrid.EndEdit();
+                StoreRows();
                 // Replaces the whole list of scales in the settings file.
                 settingsStore.SaveBascules(scales);
                 Close();
@@ -109,6 +136,8 @@ namespace Dialogs
             // 
             // portsGrid
             // 
+            portsGrid.Columns.Add(nameof(ItemBascula.puerto), nameof(ItemBascula.puerto));
+            portsGrid.Columns.Add(nameof(ItemBascula.nombre), nameof(ItemBascula.nombre));
             portsGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             portsGrid.BackgroundColor = Color.White;
             portsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;

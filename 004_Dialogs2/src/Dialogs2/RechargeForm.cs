@@ -883,6 +883,7 @@ namespace Dialogs2 {
             tbxConfor.Name = StringTable.hsr();
             tbxConfor.Size = new Size(312, 60);
             tbxConfor.TabIndex = 25;
+            tbxConfor.KeyPress += new KeyPressEventHandler(tbxConfor_KeyPress);
             // 
             // tbxNumRecarga
             // 
@@ -892,6 +893,8 @@ namespace Dialogs2 {
             tbxNumRecarga.Name = StringTable.hss();
             tbxNumRecarga.Size = new Size(312, 60);
             tbxNumRecarga.TabIndex = 24;
+            tbxNumRecarga.KeyPress += new KeyPressEventHandler(tbxNumRecarga_KeyPress);
+            tbxNumRecarga.TextChanged += new EventHandler(tbxNumRecarga_TextChanged);
             // 
             // lbMontoRecar
             // 

@@ -570,6 +570,7 @@ namespace Dialogs2
             this.RecordGrid.Size = new System.Drawing.Size(355, 269);
             this.RecordGrid.TabIndex = 206;
             this.RecordGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.RecordGrid_CellClick);
+            this.RecordGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RecordGrid_KeyDown);
             this.RecordGrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.RecordGrid_CellContentClick);
             // 
             // colId
