@@ -16,7 +16,7 @@ namespace Dialogs
     {
         private IContainer components;
         private Button closeButton;
-        private DataGridView dataGrid;
+        protected DataGridView dataGrid;
 
         public DataTableForm(DataTable table)
         {
