@@ -71,7 +71,7 @@ namespace Tests.RentaFen
             return first;
         }
 
-        void Post(object message)
+        public void Post(object message)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(message is string s ? s : JsonConvert.SerializeObject(message));
             socket.SendAsync(new ArraySegment<byte>(bytes), WebSocketMessageType.Text, true, CancellationToken.None).Wait();
@@ -82,7 +82,7 @@ namespace Tests.RentaFen
         readonly byte[] buffer = new byte[1 << 16];
         Task<WebSocketReceiveResult> pending;
 
-        JObject Receive(int waitMs)
+        public JObject Receive(int waitMs)
         {
             var ms = new MemoryStream();
             WebSocketReceiveResult result;

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Threading;
+using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace Tests.RentaFen
@@ -131,6 +133,26 @@ namespace Tests.RentaFen
             }
             finally { CommandServerFixture.Exec("UPDATE parametros_generales SET valor = '0' WHERE pk = 15"); }
             Assert.Equal((decimal)expected, CommandServerFixture.Scalar("SELECT costo FROM productos WHERE productoid = 'A'"));
+        }
+
+        [Fact]
+        public void SavePurchase_ReadsTheStockAnotherWriterIsChanging()
+        {
+            Clear();
+            Product("A", 5, 10);
+            using (var conn = new MySqlConnection(CommandServerFixture.ConnString))
+            {
+                conn.Open();
+                using (var tx = conn.BeginTransaction())
+                {
+                    new MySqlCommand("UPDATE productos SET existencia = existencia + 5 WHERE productoid = 'A'", conn, tx).ExecuteNonQuery();
+                    server.Post(new { action = "SAVE_PURCHASE", requestId = "c6", data = new { items = new object[] { new { productoid = "A", cantidad = 4, costo_unitario = 5 } } } });
+                    Thread.Sleep(1000);
+                    tx.Commit();
+                }
+            }
+            Assert.True((bool)server.Receive(10000)["success"]);
+            Assert.Equal(19m, CommandServerFixture.Scalar("SELECT existencia FROM productos WHERE productoid = 'A'"));
         }
     }
 }

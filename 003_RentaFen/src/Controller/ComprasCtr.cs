@@ -492,7 +492,7 @@ namespace RentaFen.Controller
                             // If the same product appears twice in items, the second pass reads
                             // the values the first pass wrote, so both quantities accumulate.
                             using (var cmd = new MySqlCommand(@"SELECT costo, existencia, utiliza_inventario
-                                                                FROM productos WHERE productoid = @productoid LIMIT 1", conn, tx))
+                                                                FROM productos WHERE productoid = @productoid LIMIT 1 FOR UPDATE", conn, tx))
                             {
                                 cmd.Parameters.AddWithValue("@productoid", productoId);
 
