@@ -129,7 +129,7 @@ namespace RentaFen
                         
                         // The password is not read from the file; only host, port, database and
                         // user come from config.json.
-                        Parametros.connString = $"Server={server};Port={port};Database={db};Uid={user};Pwd={pwd};SslMode=none;";
+                        Parametros.connString = $"Server={server};Port={port};Database={db};Uid={user};Pwd={pwd};SslMode=Preferred;";
                         Console.WriteLine($"Configuración BD cargada: Servidor={server}:{port}, BD={db}");
                     }
                 }
