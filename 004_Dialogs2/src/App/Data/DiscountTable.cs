@@ -5,6 +5,7 @@ namespace App.Data
     using Dialogs2;
     using System.Collections.Generic;
     using System.Data;
+    using System.Globalization;
 
     internal class DiscountTable : TableAccessBase
     {
@@ -18,7 +19,7 @@ namespace App.Data
 
         public int AddDiscount(string codigo, double precio, string comentario)
         {
-            string sql = StringTable.jck() + precio + StringTable.jcl() + precio + StringTable.jcm() + MainForm.CurrentUserName + StringTable.jcn();
+            string sql = StringTable.jck() + precio.ToString(CultureInfo.InvariantCulture) + StringTable.jcl() + precio.ToString(CultureInfo.InvariantCulture) + StringTable.jcm() + MainForm.CurrentUserName + StringTable.jcn();
             List<string[]> listaDeValores = new List<string[]>();
             listaDeValores.Add(new string[] { StringTable.GetText57(), codigo });
             listaDeValores.Add(new string[] { StringTable.jcj(), comentario });
@@ -27,7 +28,7 @@ namespace App.Data
 
         public int AddSurcharge(string codigo, double costo, string comentario)
         {
-            string sql = StringTable.jco() + costo + StringTable.jcp() + costo + StringTable.jcm() + MainForm.CurrentUserName + StringTable.jcn();
+            string sql = StringTable.jco() + costo.ToString(CultureInfo.InvariantCulture) + StringTable.jcp() + costo.ToString(CultureInfo.InvariantCulture) + StringTable.jcm() + MainForm.CurrentUserName + StringTable.jcn();
             List<string[]> listaDeValores = new List<string[]>();
             listaDeValores.Add(new string[] { StringTable.GetText57(), codigo });
             listaDeValores.Add(new string[] { StringTable.jcj(), comentario });
@@ -36,7 +37,7 @@ namespace App.Data
 
         public int AddShipping(string codigo, double unidades, string comentario)
         {
-            string sql = StringTable.jco() + unidades + StringTable.jcq() + unidades + StringTable.jcm() + MainForm.CurrentUserName + StringTable.jcn();
+            string sql = StringTable.jco() + unidades.ToString(CultureInfo.InvariantCulture) + StringTable.jcq() + unidades.ToString(CultureInfo.InvariantCulture) + StringTable.jcm() + MainForm.CurrentUserName + StringTable.jcn();
             List<string[]> listaDeValores = new List<string[]>();
             listaDeValores.Add(new string[] { StringTable.GetText57(), codigo });
             listaDeValores.Add(new string[] { StringTable.jcj(), comentario });
