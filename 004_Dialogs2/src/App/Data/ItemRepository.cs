@@ -75,7 +75,7 @@ namespace App.Data
         {
             List<String[]> parameters = new List<string[]>();
             parameters.Add(new string[] { StringTable.StockNameParameter(), name });
-            return database.ExecuteWithParams(StringTable.SqlUpdateStockPrefix() + stock + StringTable.SqlUpdateStockMiddle() + minimumStock + StringTable.SqlUpdateStockWhere() + itemId + StringTable.SqlWhereIdEnd(), parameters);
+            return database.ExecuteWithParams(StringTable.SqlUpdateStockPrefix() + stock.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.SqlUpdateStockMiddle() + minimumStock.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.SqlUpdateStockWhere() + itemId + StringTable.SqlWhereIdEnd(), parameters);
         }
         public int UpdateName(int itemId, string name)
         {
