@@ -51,6 +51,8 @@ namespace App.Data
             // never leaves a stale string.
             this.Connection.ConnectionString = this.connectionString;
             Connection.Open();
+            try
+            {
             MySqlCommand queryCommand = new MySqlCommand()
             {
                 Connection = this.Connection,
@@ -63,7 +65,11 @@ namespace App.Data
             {                
                 table.Load(reader);
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
             return table;
         }
 
@@ -71,6 +77,8 @@ namespace App.Data
             DataTable role_permissions_DT = new DataTable();
             this.Connection.ConnectionString = connectionString;
             this.Connection.Open();
+            try
+            {
 
             MySqlCommand did_Command = new MySqlCommand();
             // 180 seconds allows long reports. The other methods keep the driver's default
@@ -91,7 +99,11 @@ namespace App.Data
             if (rowDT.HasRows){                
                 role_permissions_DT.Load(rowDT);
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
             return role_permissions_DT;	      
         }
 
@@ -313,7 +325,7 @@ namespace App.Data
                 result[0] = StringTable.GetText165();
                 result[1] = reader.GetString(0);
                 // Reading a NULL column throws an exception that is not a MySqlException, so it
-                // escapes this catch.
+                // propagates after the connection is closed.
                 result[2] = reader.GetString(1);
 
                 this.Connection.Close();
@@ -323,6 +335,10 @@ namespace App.Data
                 this.Connection.Close();
                 result[0] = StringTable.GetText172();
                 result[1] = ex.Message.ToString();
+            }
+            catch(Exception){
+                this.Connection.Close();
+                throw;
             }
 
             return result;	
@@ -356,6 +372,10 @@ namespace App.Data
                 this.Connection.Close();
                 result[0] = StringTable.GetText172();
                 result[1] = ex.Message.ToString();
+            }
+            catch(Exception){
+                this.Connection.Close();
+                throw;
             }
 
             return result;	
