@@ -24,7 +24,7 @@ namespace App.Data
             foreach (ObjSurtir line in lines)
             {
                 parameters.Add(new string[] { StringTable.GetText57() + index, line.codigo });
-                sql += StringTable.GetText48() + line.cantidad + StringTable.GetString385() + index + StringTable.SqlLineCodeMiddle() + index + StringTable.GetText53() + line.cantidad + StringTable.SqlInsertLineEnd();
+                sql += StringTable.GetText48() + Convert.ToString(line.cantidad, System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString385() + index + StringTable.SqlLineCodeMiddle() + index + StringTable.GetText53() + Convert.ToString(line.cantidad, System.Globalization.CultureInfo.InvariantCulture) + StringTable.SqlInsertLineEnd();
                 index++;
             }
             sql = sql + StringTable.GetText149();
@@ -42,7 +42,7 @@ namespace App.Data
             foreach (ObjSurtir line in lines)
             {
                 parameters.Add(new string[] { StringTable.GetText57() + index, line.codigo });
-                sql += StringTable.GetString380() + line.cantidad + StringTable.GetString385() + index + StringTable.SqlLineCodeMiddle() + index + StringTable.SqlMiddleSeparator() + line.cantidad + StringTable.SqlUpdateLineEnd();
+                sql += StringTable.GetString380() + Convert.ToString(line.cantidad, System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString385() + index + StringTable.SqlLineCodeMiddle() + index + StringTable.SqlMiddleSeparator() + Convert.ToString(line.cantidad, System.Globalization.CultureInfo.InvariantCulture) + StringTable.SqlUpdateLineEnd();
                 index++;
             }
             sql = sql + StringTable.GetText149();
@@ -89,11 +89,11 @@ namespace App.Data
                         {
                             movementType = 0; difference = currentStock - newStock;
                         }
-                        if (currentPrice != newPrice)
+                        if (newPrice != null && currentPrice != newPrice)
                            reason = StringTable.GetText37() + newPrice + StringTable.SuffixText() + reason;
                         if (newCost == null)
                             newCost = Convert.ToDouble(current.Rows[0][StringTable.GetText26()]);
-                        string _sql = StringTable.SqlInsertMovementPrefix() + movementType + StringTable.GetText42() + difference + StringTable.GetText42() + newCost + StringTable.SqlInsertMovementUser() + MainForm.CurrentUserName + StringTable.GetText45();
+                        string _sql = StringTable.SqlInsertMovementPrefix() + movementType + StringTable.GetText42() + difference.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText42() + newCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.SqlInsertMovementUser() + MainForm.CurrentUserName + StringTable.GetText45();
                         List<string[]> fooArgs = new List<string[]>();
                         fooArgs.Add(new string[] { StringTable.GetText57(), code });
                         fooArgs.Add(new string[] { StringTable.ReasonParameter(), reason });
@@ -101,10 +101,12 @@ namespace App.Data
                     }
                     else
                     {
-                        if (currentPrice != newPrice)
+                        if (newPrice != null && currentPrice != newPrice)
                         {
                             reason = StringTable.GetText37() + newPrice + StringTable.SuffixText() + reason;
-                            string _sql = StringTable.SqlInsertMovementPrefix() + 1 + StringTable.SqlMiddleSeparator() + newCost + StringTable.SqlInsertMovementUser() + MainForm.CurrentUserName + StringTable.GetText45();
+                            if (newCost == null)
+                                newCost = Convert.ToDouble(current.Rows[0][StringTable.GetText26()]);
+                            string _sql = StringTable.SqlInsertMovementPrefix() + 1 + StringTable.SqlMiddleSeparator() + newCost.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.SqlInsertMovementUser() + MainForm.CurrentUserName + StringTable.GetText45();
                             List<string[]> fooArgs = new List<string[]>();
                             fooArgs.Add(new string[] { StringTable.GetText57(), code });
                             fooArgs.Add(new string[] { StringTable.ReasonParameter(), reason });
