@@ -28,7 +28,7 @@ namespace App.Data
             List<string[]> listaDeValores = new List<string[]>();
             listaDeValores.Add(new string[] { StringTable.jcj(), formaPago });
             listaDeValores.Add(new string[] { StringTable.GetString378(), pinAdmin });
-            string sqlPago = StringTable.jeo() + cantidadAPagar + StringTable.GetText42() + ticket + StringTable.jep();
+            string sqlPago = StringTable.jeo() + cantidadAPagar.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText42() + ticket + StringTable.jep();
             return this.db.ExecuteWithParams(sqlPago, listaDeValores);
         }
     }
