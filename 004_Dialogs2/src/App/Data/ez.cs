@@ -432,7 +432,7 @@ namespace App.Data
                 new[] {StringTable.GetString378(), code},
             };
 
-            var sql = StringTable.GetString3246() + amount + StringTable.GetString397() + orderId + StringTable.GetString3247();
+            var sql = StringTable.GetString3246() + amount.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString397() + orderId + StringTable.GetString3247();
             return this.mySqlDatabase.ExecuteWithParams(sql, parameters);
         }
     }
