@@ -110,11 +110,18 @@ namespace Dialogs
 
         private void PasswordTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // Pressing Enter in the password box calls Login directly. It skips the till-number
-            // check and does not save the connection settings the way the button does.
+            // Pressing Enter in the password box checks the till number and then calls Login
+            // directly. It does not save the connection settings the way the button does.
             if (e.KeyCode == Keys.Return)
             {
-                this.Login();
+                if (this.cashRegisterTextBox.Text == StringTable.GetText32())
+                {
+                    MessageBox.Show(StringTable.CashRegisterRequiredMessage());
+                }
+                else
+                {
+                    this.Login();
+                }
             }
         }
 
