@@ -32,6 +32,8 @@ namespace Dialogs {
         
         private LookupQueries queries = new LookupQueries();
         
+        private int shownMenuId;
+        
         public CodeAssignmentForm(string code) {
             this.InitializeComponent();
             DataTable menus;           
@@ -101,11 +103,16 @@ namespace Dialogs {
         private void OnMenuGridCellClick(object sender, DataGridViewCellEventArgs e) {
             // Cells are id, name and description in AddRange order. The id and description columns
             // are hidden but still hold values.
+            if (this.menuGrid.CurrentRow == null)
+            {
+                return;
+            }
             this.ShowMenuOptions(Convert.ToInt32(this.menuGrid.CurrentRow.Cells[0].Value), this.menuGrid.CurrentRow.Cells[1].Value.ToString(), this.menuGrid.CurrentRow.Cells[2].Value.ToString());
         }
         
         private void ShowMenuOptions(int menuId, string title, string description) {
             this.optionsGrid.Rows.Clear();
+            this.shownMenuId = menuId;
             this.titleTextBox.Text = title;
             this.descriptionTextBox.Text = description;
             // Options are queried together with the account code, so each checkbox starts from
@@ -126,7 +133,7 @@ namespace Dialogs {
                 // Committing first makes SaveAssignments read the new state rather than the old
                 // one.
                 this.optionsGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                this.SaveAssignments(Convert.ToInt32(this.menuGrid.CurrentRow.Cells[0].Value));
+                this.SaveAssignments(this.shownMenuId);
             }
         }
         
