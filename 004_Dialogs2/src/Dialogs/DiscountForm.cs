@@ -100,7 +100,7 @@ namespace Dialogs
             {
                 this.NewPrice = System.Convert.ToDouble(newPriceTextBox.Text);
                 double num = (System.Convert.ToDouble(this.originalPriceTextBox.Text) - this.NewPrice) * 100.0 / System.Convert.ToDouble(this.originalPriceTextBox.Text);
-                this.percentTextBox.Text = num.ToString(StringTable.GetString1052(), System.Globalization.CultureInfo.InvariantCulture);
+                this.percentTextBox.Text = num.ToString(StringTable.GetString1052(), System.Globalization.CultureInfo.CurrentCulture);
                 return;
             }
             this.percentTextBox.Text = StringTable.GetText32();
@@ -126,7 +126,7 @@ namespace Dialogs
                 double value = Convert.ToDouble(this.percentTextBox.Text);
                 double value2 = Convert.ToDouble(this.originalPriceTextBox.Text);
                 this.NewPrice = value2 - value2 / 100.0 * value;
-                this.newPriceTextBox.Text = this.NewPrice.ToString(StringTable.GetString1052(), CultureInfo.InvariantCulture);
+                this.newPriceTextBox.Text = this.NewPrice.ToString(StringTable.GetString1052(), CultureInfo.CurrentCulture);
                 return;
             }
             this.newPriceTextBox.Text = StringTable.GetText32();
