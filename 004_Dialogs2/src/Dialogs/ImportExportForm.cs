@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 
 using SpreadsheetLight;
 
@@ -64,14 +65,23 @@ namespace Dialogs
             fileDialog.FileName = StringTable.GetText1556();
             fileDialog.Title = StringTable.GetText1557();
 
-            // Set when any row is skipped because one of its nine columns is missing; chooses
+            // Set when any row is skipped because one of its nine columns is missing or unreadable; chooses
             // which message is shown at the end.
             bool faltan = false;
             string nombres = StringTable.GetText32();
 
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                SLDocument sl = new SLDocument(fileDialog.FileName, StringTable.GetText1558());
+                SLDocument sl;
+                try
+                {
+                    sl = new SLDocument(fileDialog.FileName, StringTable.GetText1558());
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, StringTable.GetText1607());
+                    return;
+                }
                 SLWorksheetStatistics stats = sl.GetWorksheetStatistics();
 
                 // Every column is read relative to the sheet's first used column, so the nine
@@ -116,9 +126,10 @@ namespace Dialogs
                                 sl.GetCellValueAsString(rI1, cI1 + 8) != null && !sl.GetCellValueAsString(rI1, cI1 + 8).Equals(StringTable.GetText32())
                             )
                             {
-                                // Parse calls use the current culture and throw on text that is
-                                // not a number, which ends the import at that row with no summary
-                                // message.
+                                // Parse calls use the current culture; a row whose text is not
+                                // a number is listed as skipped.
+                                try
+                                {
                                 guardarProducto(
                                     sl.GetCellValueAsString(rI1, cI1),
                                     sl.GetCellValueAsString(rI1, cI1 + 1),
@@ -130,6 +141,12 @@ namespace Dialogs
                                     sl.GetCellValueAsString(rI1, cI1 + 7),
                                     Decimal.Parse(sl.GetCellValueAsString(rI1, cI1 + 8))
                                 );
+                                }
+                                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                                {
+                                    faltan = true;
+                                    nombres = nombres + rI1 + StringTable.GetText1565();
+                                }
                             }
                             else
                             {
@@ -193,21 +210,22 @@ namespace Dialogs
                 }
                 if (!hola)
                 {
-                    // Adds the supplier by name; tablaUnidades is not updated, so a new supplier
-                    // repeated in later rows is looked up again in the stale table.
+                    // Adds the supplier by name and reloads tablaUnidades, so later rows
+                    // naming the same supplier find it.
                     string nombreTabla = StringTable.GetText1569();
                     List<string[]> clavesValores = new List<string[]>();
                     clavesValores.Add(new string[] { StringTable.GetText1570(), pProveedor });
                     building.ExecuteWithParams(nombreTabla, clavesValores);
+                    tablaUnidades = new UnitTable().SelectColumns(StringTable.GetText111(), StringTable.GetText32());
                 }
             }
 
-            // The numbers are joined into the text using the current culture's format, while the
+            // The numbers are joined into the text using the invariant culture's format, while the
             // name, category and supplier go in as parameters.
             string q = StringTable.GetText36();
             q = q + StringTable.GetText1571();
             q = q + StringTable.GetText1572() + pIva + StringTable.GetText245();
-            q = q + StringTable.GetText143() + pCosto + StringTable.GetText145() + pMargen + StringTable.GetText133() + pIncluyeIva + StringTable.GetText143() + pPrecio + StringTable.GetText1573() + pCodigoBarra + StringTable.GetText1574();
+            q = q + StringTable.GetText143() + pCosto.ToString(CultureInfo.InvariantCulture) + StringTable.GetText145() + pMargen.ToString(CultureInfo.InvariantCulture) + StringTable.GetText133() + pIncluyeIva + StringTable.GetText143() + pPrecio.ToString(CultureInfo.InvariantCulture) + StringTable.GetText1573() + pCodigoBarra.ToString(CultureInfo.InvariantCulture) + StringTable.GetText1574();
             q = q + StringTable.GetText56();
 
             Console.WriteLine(StringTable.GetText1575() + q);
@@ -221,7 +239,7 @@ namespace Dialogs
             // statement runs with the same three parameters.
             if (building.ExecuteWithParams(q, clavesValores2) <= 0)
             {
-                q = StringTable.GetText1577() + pIva + StringTable.GetText1578() + pCosto + StringTable.GetText1579() + pMargen + StringTable.GetText1580() + pIncluyeIva + StringTable.GetText1581() + pPrecio + StringTable.GetText1582() + pCodigoBarra + StringTable.GetText1583();
+                q = StringTable.GetText1577() + pIva + StringTable.GetText1578() + pCosto.ToString(CultureInfo.InvariantCulture) + StringTable.GetText1579() + pMargen.ToString(CultureInfo.InvariantCulture) + StringTable.GetText1580() + pIncluyeIva + StringTable.GetText1581() + pPrecio.ToString(CultureInfo.InvariantCulture) + StringTable.GetText1582() + pCodigoBarra.ToString(CultureInfo.InvariantCulture) + StringTable.GetText1583();
                 Console.WriteLine(StringTable.GetText1584() + q);
                 building.ExecuteWithParams(q, clavesValores2);
             }
