@@ -289,6 +289,10 @@ namespace Dialogs
 
         private void ResultsGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             AcceptSelection();
         }
 
