@@ -142,7 +142,7 @@ namespace Dialogs
         private void OpenDetailsOnClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only the VerDetalle column opens details; clicks in other columns are ignored.
-            if (e.ColumnIndex == this.DetailsGrid.Columns["VerDetalle"].Index)
+            if (e.RowIndex >= 0 && e.ColumnIndex == this.DetailsGrid.Columns["VerDetalle"].Index)
             {
                 SalesForm reportesCliente = new SalesForm(this.DetailsGrid.Rows[e.RowIndex].Cells["IdCliente"].Value.ToString());
                 reportesCliente.ShowDialog();
@@ -152,7 +152,7 @@ namespace Dialogs
 
         private void OpenLinksOnClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == this.LinksGrid.Columns["VerDetalle"].Index)
+            if (e.RowIndex >= 0 && e.ColumnIndex == this.LinksGrid.Columns["VerDetalle"].Index)
             {
                 // The supplier form takes a numeric id, so the cell value must convert to Int32;
                 // the customer form above takes the id as text.
@@ -165,6 +165,10 @@ namespace Dialogs
         private void HandleEntryCellClick(object sender, DataGridViewCellEventArgs e)
         {
             // The handler also fires for header clicks, where RowIndex is -1.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (e.ColumnIndex == this.EntriesGrid.Columns["BEditar"].Index)
             {
                 // The status is checked again here because hidden buttons can still be clicked on
