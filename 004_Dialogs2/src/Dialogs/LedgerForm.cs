@@ -753,14 +753,14 @@ namespace Dialogs
         }
         /// <summary>
         /// Sends only the minimum value, with 0 as the maximum and null for the dates and category.
-        /// The box must parse as an Int32.
+        /// The box must parse as a number; it is then converted to an Int32.
         /// </summary>
         private void SearchNinthByMin(object sender, EventArgs e)
         {
             if (ninthMinBox.Text != StringTable.GetText32())
             {
                 CashBoxService cashBoxes = new CashBoxService();
-                sixthTable = cashBoxes.SearchBoxes(null, null, null, Convert.ToInt32(ninthMinBox.Text), 0);
+                sixthTable = cashBoxes.SearchBoxes(null, null, null, Convert.ToInt32(Convert.ToDecimal(ninthMinBox.Text, System.Globalization.CultureInfo.InvariantCulture)), 0);
                 BindSixthResults(sixthTable);
             }
         }
@@ -773,7 +773,7 @@ namespace Dialogs
             if (ninthQuantityBox.Text != StringTable.GetText32())
             {
                 CashBoxService cashBoxes = new CashBoxService();
-                sixthTable = cashBoxes.SearchBoxes(null, null, null, 0, Convert.ToInt32(ninthQuantityBox.Text));
+                sixthTable = cashBoxes.SearchBoxes(null, null, null, 0, Convert.ToInt32(Convert.ToDecimal(ninthQuantityBox.Text, System.Globalization.CultureInfo.InvariantCulture)));
                 BindSixthResults(sixthTable);
             }
         }
