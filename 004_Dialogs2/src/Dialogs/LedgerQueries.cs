@@ -59,29 +59,31 @@ namespace Dialogs
             string vquery = StringTable.GetText36();
             List<string[]> lst = new List<string[]>();
             int contador = 0;
+            int kitcont = 0;
             foreach (DataRow row in dtfac.Rows)
             {
                 DataTable procod = al.GetByName(row[StringTable.GetString1005()].ToString());
                 if (Convert.ToInt32(procod.Rows[0][StringTable.GetText29()]) == 2)
                 {
                     DataTable dtkit = al2.SearchCustomers(row[StringTable.GetString1005()].ToString());
-                    int m = 0;
+                    int m = kitcont;
                     foreach (DataRow row2 in dtkit.Rows)
                     {
                         double re = Convert.ToDouble(row[StringTable.GetText47()]) * Convert.ToDouble(row2[StringTable.GetText47()]);
-                        vquery += StringTable.GetString1328() + re + StringTable.GetString1329() + m + StringTable.GetText50();
+                        vquery += StringTable.GetString1328() + re.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1329() + m + StringTable.GetText50();
                         lst.Add(new string[] { StringTable.GetString1330() + m, row2[StringTable.GetText46()].ToString() });
                         m++;
                     }
+                    kitcont = m;
                 }
                 else if (procod.Rows[0][StringTable.GetText168()].ToString()!=StringTable.GetText32())
                 {
-                    vquery += StringTable.GetString1328() + row[StringTable.GetText156()] + StringTable.GetString1331();
+                    vquery += StringTable.GetString1328() + Convert.ToString(row[StringTable.GetText156()], System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1331();
                     lst.Add(new string[] { StringTable.GetString1332(), procod.Rows[0][StringTable.GetText168()].ToString() });
                 }
                 else
                 {
-                    vquery += StringTable.GetString1328() + row[StringTable.GetText47()] + StringTable.GetString1333() + contador + StringTable.GetText50();
+                    vquery += StringTable.GetString1328() + Convert.ToString(row[StringTable.GetText47()], System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1333() + contador + StringTable.GetText50();
                     lst.Add(new string[] { StringTable.GetString1334() + contador, row[StringTable.GetString1005()].ToString() });
                     contador++;
                 }
@@ -113,17 +115,17 @@ namespace Dialogs
             lst.Add(new string[] {StringTable.GetString1338(),facturarece });
             List<string[]> parametr = new List<string[]>();
             parametr.Add(new string[] { StringTable.GetString1338(), facturarece });
-            DataRow productob= cndb.QueryWithParams(StringTable.GetString1339()+varbencc+StringTable.GetString1340()+vimpab+StringTable.GetString1341()+vkilo+StringTable.GetText50(),parametr).Rows[0];            
+            DataRow productob= cndb.QueryWithParams(StringTable.GetString1339()+varbencc+StringTable.GetString1340()+vimpab.ToString(System.Globalization.CultureInfo.InvariantCulture)+StringTable.GetString1341()+vkilo.ToString(System.Globalization.CultureInfo.InvariantCulture)+StringTable.GetText50(),parametr).Rows[0];            
             if (vimpab==vtotrecv)
             {
                 vquery +=StringTable.GetString1342()+ productob[StringTable.GetString1343()] + StringTable.GetText50();
             }
             else if (vimpab > vtotrecv)
             {
-                vquery += StringTable.GetString1344() + vtotrecv + StringTable.GetString1345() + productob[StringTable.GetString1343()] + StringTable.GetText50();
+                vquery += StringTable.GetString1344() + vtotrecv.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1345() + productob[StringTable.GetString1343()] + StringTable.GetText50();
 
             }
-            vquery += StringTable.GetString1346()+ vtotrecv + StringTable.GetText111() + vkilo + StringTable.GetString1347() +varbencc+ StringTable.GetText50();
+            vquery += StringTable.GetString1346()+ vtotrecv.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText111() + vkilo.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1347() +varbencc+ StringTable.GetText50();
             DataTable procod = al.GetByName(facturarece);
             if (Convert.ToInt32(procod.Rows[0][StringTable.GetText29()]) == 2)
             {
@@ -132,23 +134,23 @@ namespace Dialogs
                 foreach (DataRow row2 in dtkit.Rows)
                 {
                     double re = vtotrecv * Convert.ToDouble(row2[StringTable.GetText47()]);
-                    vquery += StringTable.GetString1328() + re + StringTable.GetString1329() + m + StringTable.GetText50();
+                    vquery += StringTable.GetString1328() + re.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1329() + m + StringTable.GetText50();
                     lst.Add(new string[] { StringTable.GetString1330() + m, row2[StringTable.GetText46()].ToString() });
                     m++;
                 }
             }else if (procod.Rows[0][StringTable.GetText168()].ToString() != StringTable.GetText32())
             {
-                vquery += StringTable.GetString1328() + productob[StringTable.GetText156()] + StringTable.GetString1331();
+                vquery += StringTable.GetString1328() + Convert.ToString(productob[StringTable.GetText156()], System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1331();
                 lst.Add(new string[] { StringTable.GetString1332(), procod.Rows[0][StringTable.GetText168()].ToString()});
             }
             else
             {
-                vquery += StringTable.GetText48() + vtotrecv + StringTable.GetString1348();
+                vquery += StringTable.GetText48() + vtotrecv.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1348();
             }
             int idcartera = varcom.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName,true);
            
             lst.Add(new string[] { StringTable.GetString378(), varcli });
-            vquery += StringTable.GetString1349() + varbencc + StringTable.GetString1350() + vkilo + StringTable.GetText42() + vtotrecv + StringTable.GetString1351() + idcartera + StringTable.GetText148();
+            vquery += StringTable.GetString1349() + varbencc + StringTable.GetString1350() + vkilo.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText42() + vtotrecv.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1351() + idcartera + StringTable.GetText148();
             if (cndb.ExecuteWithParams(vquery, lst)>0)
             {
                
