@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 
@@ -137,15 +138,15 @@ namespace Dialogs
             // stored one. Otherwise the value loaded at the start is used.
             if (Convert.ToDouble(currentRow[StringTable.GetText27()]) != difference)
             {
-                differenceSql = StringTable.GetText37() + difference;
+                differenceSql = StringTable.GetText37() + difference.ToString(CultureInfo.InvariantCulture);
             }
             // When the line's type column is 2, the gross weight is spread over every line
             // returned by the search. Each line gets gross weight times its own factor column, so
             // with a gross weight of 10 and a factor of 0.25 it is written as 2.5.
             if (Convert.ToInt32(currentRow[StringTable.GetText29()]) == 2)
             {
-                sql = sql + StringTable.GetText38() + finalWeight + StringTable.GetText39() + difference + StringTable.GetText40();
-                sql = sql + StringTable.GetText41() + grossWeight + StringTable.GetText42() + finalWeight +
+                sql = sql + StringTable.GetText38() + finalWeight.ToString(CultureInfo.InvariantCulture) + StringTable.GetText39() + difference.ToString(CultureInfo.InvariantCulture) + StringTable.GetText40();
+                sql = sql + StringTable.GetText41() + grossWeight.ToString(CultureInfo.InvariantCulture) + StringTable.GetText42() + finalWeight.ToString(CultureInfo.InvariantCulture) +
                     StringTable.GetText43() + MainForm.CurrentUserName + StringTable.GetText44() + differenceSql + StringTable.GetText45();
                 DataTable lines = customerSearch.SearchCustomers(DocumentIdBox.Text);
                 int index = 0;
@@ -155,20 +156,20 @@ namespace Dialogs
                     // Rows[0] throws on an empty result and aborts the whole save.
                     DataTable article = orderRepository.GetByName(line[StringTable.GetText46()].ToString());
                     double weight = (grossWeight * Convert.ToDouble(line[StringTable.GetText47()]));
-                    sql = sql + StringTable.GetText48() + weight + StringTable.GetText49() + index + StringTable.GetText50();
+                    sql = sql + StringTable.GetText48() + weight.ToString(CultureInfo.InvariantCulture) + StringTable.GetText49() + index + StringTable.GetText50();
                     // Every parameter name carries the loop index, so each line in the batch keeps
                     // its own bound key and no name is reused.
                     parameters.Add(new string[] { StringTable.GetText51() + index, line[StringTable.GetText46()].ToString() });
-                    sql = sql + StringTable.GetText52() + index + StringTable.GetText53() + weight + StringTable.GetText42() +
-                        article.Rows[0][StringTable.GetText26()] + StringTable.GetText43() + MainForm.CurrentUserName + StringTable.GetText54();
+                    sql = sql + StringTable.GetText52() + index + StringTable.GetText53() + weight.ToString(CultureInfo.InvariantCulture) + StringTable.GetText42() +
+                        Convert.ToString(article.Rows[0][StringTable.GetText26()], CultureInfo.InvariantCulture) + StringTable.GetText43() + MainForm.CurrentUserName + StringTable.GetText54();
                     index++;
                 }
 
             }
             else
             {
-                sql = sql + StringTable.GetText48() + grossWeight + StringTable.GetText55() + finalWeight + StringTable.GetText39() + difference + StringTable.GetText40();
-                sql = sql + StringTable.GetText41() + grossWeight + StringTable.GetText42() + finalWeight +
+                sql = sql + StringTable.GetText48() + grossWeight.ToString(CultureInfo.InvariantCulture) + StringTable.GetText55() + finalWeight.ToString(CultureInfo.InvariantCulture) + StringTable.GetText39() + difference.ToString(CultureInfo.InvariantCulture) + StringTable.GetText40();
+                sql = sql + StringTable.GetText41() + grossWeight.ToString(CultureInfo.InvariantCulture) + StringTable.GetText42() + finalWeight.ToString(CultureInfo.InvariantCulture) +
                     StringTable.GetText43() + MainForm.CurrentUserName + StringTable.GetText44() + differenceSql + StringTable.GetText45();
             }
             sql = sql + StringTable.GetText56();
