@@ -150,7 +150,10 @@ namespace Dialogs
 
 		private void ResultGrid_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
-			SelectCurrentRow();
+			if (e.RowIndex >= 0 && ResultGrid.CurrentRow != null)
+			{
+				SelectCurrentRow();
+			}
 		}
 
 		private void LookupForm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
