@@ -273,6 +273,8 @@ namespace Dialogs {
                 // is on, the name may be filled from the online lookup.
                 SetNewRecord(true);
                 priceTextBox.Enabled = true;
+                priceTextBox.ReadOnly = false;
+                customerPricesGrid.ReadOnly = false;
                 salesDayStatus.SelectColumns(StringTable.GetText111(), StringTable.GetText32());
                 if (shareCheckBox.Checked) {
                     FetchDetailsOnline(idTextBox.Text);
@@ -445,16 +447,15 @@ namespace Dialogs {
             return true;
         }
         /// <summary>
-        /// The photo is resized and re-encoded as JPEG, and then both images are disposed. The
-        /// picture box still refers to the disposed image, so only call this when the form is about
-        /// to be cleared.
+        /// The photo is resized and re-encoded as JPEG, and then the resized copy is disposed. The
+        /// picture box keeps its image, which ClearForm releases.
         /// </summary>
         private string GetPhotoBase64() {
             if (photoBox.Image != null) {
                 Image resized = ImageProcessor.ResizeToMaxHeight(photoBox.Image);
                 string encoded = Convert.ToBase64String(ImageProcessor.ImageToJpegBytes(resized));
-                resized.Dispose();
-                photoBox.Image.Dispose();
+                if (resized != photoBox.Image)
+                    resized.Dispose();
                 return encoded;
             }
             return StringTable.GetText32();
@@ -542,7 +543,7 @@ namespace Dialogs {
                 // For a new record, any non-zero credit adds a movement entry: a positive amount
                 // gives type 1 and a negative amount gives type 0. At zero, type 3 means no
                 // movement entry is added.
-                double creditAmount = Convert.ToDouble(creditTextBox.Text);
+                double creditAmount = Convert.ToDouble(creditTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
                 if (creditAmount > 0.0) {
                     movementType = 1;
                 } else if (creditAmount < 0.0) {
@@ -559,7 +560,7 @@ namespace Dialogs {
                     sql += StringTable.fzb();
                 }
                 if (movementType != 3) {
-                    sql += StringTable.fzc() + movementType + StringTable.GetText42() + creditAmount + StringTable.GetText42() + SqlNumber(costTextBox.Text) + StringTable.fzd() + SqlText(MainForm.CurrentUserName) + StringTable.GetText45();
+                    sql += StringTable.fzc() + movementType + StringTable.GetText42() + creditAmount.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText42() + SqlNumber(costTextBox.Text) + StringTable.fzd() + SqlText(MainForm.CurrentUserName) + StringTable.GetText45();
                 }
                 // Agreement parameter names are numbered from 1 here but from 0 in UpdateRecord.
                 // The number in each SQL fragment must match the parameter added with it.
@@ -640,7 +641,9 @@ namespace Dialogs {
             costTextBox.Text = StringTable.GetText165();
             creditTextBox.Text = StringTable.GetText165();
             if (photoBox.Image != null) {
+                Image oldImage = photoBox.Image;
                 photoBox.Image = null;
+                oldImage.Dispose();
             }
             // The branch grid is rebuilt with every branch and an empty price.
             LoadBranchPrices();
@@ -663,8 +666,8 @@ namespace Dialogs {
                 // between them and the new values decide which history rows are added.
                 double oldCredit = Convert.ToDouble(current.Rows[0][StringTable.GetText122()]);
                 double oldPrice = Convert.ToDouble(current.Rows[0][StringTable.GetText27()]);
-                double newPrice = Convert.ToDouble(priceTextBox.Text);
-                double newCredit = Convert.ToDouble(creditTextBox.Text);
+                double newPrice = Convert.ToDouble(priceTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
+                double newCredit = Convert.ToDouble(creditTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
                 List<String[]> parameters = new List<string[]>();
                 parameters.Add(new string[] {
                     StringTable.GetText57(),
@@ -689,7 +692,7 @@ namespace Dialogs {
                     }
                 }
                 string sql = StringTable.GetText36();
-                sql = sql + StringTable.fzt() + SqlText(nameTextBox.Text) + StringTable.fzu() + status + StringTable.GetText39() + newPrice + StringTable.fzv() + SqlNumber(commissionTextBox.Text) + StringTable.fzw() + SqlText(typeComboBox.SelectedValue) + StringTable.fzx() + credit + StringTable.fzy() + SqlNumber(creditTextBox.Text) + StringTable.fzz() + SqlNumber(costTextBox.Text) + StringTable.gaa();
+                sql = sql + StringTable.fzt() + SqlText(nameTextBox.Text) + StringTable.fzu() + status + StringTable.GetText39() + newPrice.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.fzv() + SqlNumber(commissionTextBox.Text) + StringTable.fzw() + SqlText(typeComboBox.SelectedValue) + StringTable.fzx() + credit + StringTable.fzy() + SqlNumber(creditTextBox.Text) + StringTable.fzz() + SqlNumber(costTextBox.Text) + StringTable.gaa();
                 sql += StringTable.gab();
                 if (accountTextBox.Text != StringTable.GetText32()) {
                     parameters.Add(new string[] {
@@ -701,7 +704,7 @@ namespace Dialogs {
                 // A price history row, holding the cost, the new price and the user, is added only
                 // when the price actually changed.
                 if (oldPrice != newPrice) {
-                    sql = sql + StringTable.gac() + SqlNumber(costTextBox.Text) + StringTable.gad() + newPrice + StringTable.GetText145() + SqlText(MainForm.CurrentUserName) + StringTable.GetText45();
+                    sql = sql + StringTable.gac() + SqlNumber(costTextBox.Text) + StringTable.gad() + newPrice.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText145() + SqlText(MainForm.CurrentUserName) + StringTable.GetText45();
                 }
                 int index;
                 // The credit change is recorded as a direction and a positive amount. Example:
@@ -717,7 +720,7 @@ namespace Dialogs {
                         direction = 0;
                         difference = oldCredit - newCredit;
                     }
-                    sql = sql + StringTable.gae() + direction + StringTable.GetText42() + difference + StringTable.GetText42() + SqlNumber(costTextBox.Text) + StringTable.gaf() + SqlText(MainForm.CurrentUserName) + StringTable.GetText45();
+                    sql = sql + StringTable.gae() + direction + StringTable.GetText42() + difference.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText42() + SqlNumber(costTextBox.Text) + StringTable.gaf() + SqlText(MainForm.CurrentUserName) + StringTable.GetText45();
                 }
                 index = 0;
                 // This fragment comes before the agreement rows are re-inserted, so on update the
@@ -981,7 +984,7 @@ namespace Dialogs {
             }
         }
         private void PriceTextBox_KeyPress(object sender, KeyPressEventArgs e) {
-            validator.FilterDecimalKey(sender, e, priceTextBox.Text);
+            validator.FilterDecimalKey(sender, e, ((Control)sender).Text);
         }
         private void CostTextBox_TextChanged(object sender, EventArgs e) {
             // Cost, margin and price each update the others. The other two TextChanged handlers
@@ -1017,8 +1020,8 @@ namespace Dialogs {
         }
         private void UpdateMargin() {
             if (costTextBox.Text != StringTable.GetText32() && costTextBox.Text != StringTable.GetText33() && priceTextBox.Text != StringTable.GetText32() && priceTextBox.Text != StringTable.GetText33()) {
-                double cost = Convert.ToDouble(costTextBox.Text);
-                double price = Convert.ToDouble(priceTextBox.Text);
+                double cost = Convert.ToDouble(costTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
+                double price = Convert.ToDouble(priceTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
                 double margin = 0.0;
                 if (cost != 0.0 && price != 0.0) {
                     // Margin is markup on cost: (price - cost) * 100 / cost. Example: cost 80,
@@ -1035,8 +1038,8 @@ namespace Dialogs {
         }
         private void UpdatePriceFromMargin() {
             if (costTextBox.Text != StringTable.GetText32() && costTextBox.Text != StringTable.GetText33() && marginTextBox.Text != StringTable.GetText32() && marginTextBox.Text != StringTable.GetText33()) {
-                double price = Convert.ToDouble(costTextBox.Text);
-                double margin = Convert.ToDouble(marginTextBox.Text);
+                double price = Convert.ToDouble(costTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
+                double margin = Convert.ToDouble(marginTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
                 if (margin > 0.0) {
                     // This is the inverse of UpdateMargin: cost 80 with margin 25 gives 80 + 0.8 *
                     // 25 = 100. A margin of zero or below leaves the price equal to the cost.
