@@ -701,6 +701,7 @@ namespace Dialogs
             }
 
             salesGrid.Rows.Clear();
+            pendingSaleId = 0;
             totalTextBox.Text = StringTable.GetText129();
             CodeTextBox.Focus();
             saleNumberLabel.Visible = false;
@@ -765,7 +766,7 @@ namespace Dialogs
                     }
                 }
 
-                sql = string.Concat(new object[] { sql, StringTable.GetText140(), line, StringTable.GetText42(), row.Cells[StringTable.GetText141()].Value, StringTable.GetText42(), row.Cells[StringTable.GetText118()].Value, StringTable.GetText42(), row.Cells[StringTable.GetText142()].Value, StringTable.GetText42(), promotion, StringTable.GetText42(), secondaryPromotion, StringTable.GetText143(), row.Cells[StringTable.GetText144()].Value, StringTable.GetText145(), row.Cells[StringTable.GetText146()].Value, StringTable.GetText147(), line, StringTable.GetText148() });
+                sql = string.Concat(new object[] { sql, StringTable.GetText140(), line, StringTable.GetText42(), Convert.ToString(row.Cells[StringTable.GetText141()].Value, CultureInfo.InvariantCulture), StringTable.GetText42(), Convert.ToString(row.Cells[StringTable.GetText118()].Value, CultureInfo.InvariantCulture), StringTable.GetText42(), Convert.ToString(row.Cells[StringTable.GetText142()].Value, CultureInfo.InvariantCulture), StringTable.GetText42(), promotion.ToString(CultureInfo.InvariantCulture), StringTable.GetText42(), secondaryPromotion.ToString(CultureInfo.InvariantCulture), StringTable.GetText143(), row.Cells[StringTable.GetText144()].Value, StringTable.GetText145(), row.Cells[StringTable.GetText146()].Value, StringTable.GetText147(), line, StringTable.GetText148() });
                 line++;
             }
             sql += StringTable.GetText149();
@@ -1168,7 +1169,7 @@ namespace Dialogs
                 return;
             }
 
-            if (salesGrid.Rows.Count > 0)
+            if (salesGrid.Rows.Count > 0 && salesGrid.SelectedCells.Count > 0)
             {
                 double existCant = Convert.ToDouble(salesGrid.SelectedCells[dvi.SavingsIndex].Value);
                 double cantidad = Convert.ToDouble(salesGrid.SelectedCells[dvi.QuantityIndex].Value);
@@ -1287,6 +1288,10 @@ namespace Dialogs
         //Evento que muestra la imagen del producto seleccionado.
         void SalesGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (salesGrid.CurrentRow == null)
+            {
+                return;
+            }
             showOfertaScript(salesGrid.CurrentRow.Cells[StringTable.GetText117()].Value.ToString(), null);
         }
 
