@@ -95,9 +95,9 @@ namespace Dialogs
                 txtComentarios.Focus();
                 return;
             }
-            // The error shows only when the amount fails IsInteger and the account check also
-            // returns true; if either condition is false, execution falls through to the save.
-            if (!validator.IsInteger(textBox2.Text) && database.IsAvailable(AccountBox.Text))
+            // The error shows when the amount fails IsInteger and the account check also returns
+            // true, or when the amount cannot be read as a number at all.
+            if ((!validator.IsInteger(textBox2.Text) && database.IsAvailable(AccountBox.Text)) || !double.TryParse(textBox2.Text, out double parsedAmount))
             {
                 MessageBox.Show(StringTable.GetString475(), StringTable.GetText35());
                 return;
