@@ -80,7 +80,7 @@ namespace Dialogs
                     {
                         try
                         {
-                            if (Convert.ToDouble(dgvProductos.CurrentRow.Cells[StringTable.GetText361()].Value) > Convert.ToDouble(dgvProductos.CurrentRow.Cells[StringTable.GetText360()].Value))
+                            if (Convert.ToDouble(dgvProductos.CurrentRow.Cells[StringTable.GetText361()].Value) > Convert.ToDouble(dgvProductos.CurrentRow.Cells[StringTable.GetText360()].Value, System.Globalization.CultureInfo.InvariantCulture))
                             {
                                 MessageBox.Show(StringTable.GetString1357(), StringTable.GetText35());
                                 dgvProductos.CurrentRow.Cells[StringTable.GetText361()].Value = StringTable.GetText32();
@@ -90,6 +90,10 @@ namespace Dialogs
                         catch (FormatException ex)
                         {
                             MessageBox.Show(StringTable.GetString1358() + ex.Message);
+                            dgvProductos.CurrentRow.Cells[StringTable.GetText361()].Value = StringTable.GetText32();
+                        }
+                        catch (InvalidCastException)
+                        {
                             dgvProductos.CurrentRow.Cells[StringTable.GetText361()].Value = StringTable.GetText32();
                         }
                     }
@@ -124,7 +128,7 @@ namespace Dialogs
                         {
                             vhd = Convert.ToDouble(dgvr.Cells[StringTable.GetText361()].Value);
                         }
-                        if ( vhd > Convert.ToDouble(dgvr.Cells[StringTable.GetText360()].Value))
+                        if ( vhd > Convert.ToDouble(dgvr.Cells[StringTable.GetText360()].Value, System.Globalization.CultureInfo.InvariantCulture))
                         {
                             MessageBox.Show(StringTable.GetString1359(), StringTable.GetText120());
                             return;
@@ -156,21 +160,21 @@ namespace Dialogs
         }
         private void dgvProductos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if(e.ColumnIndex == dgvProductos.Columns[StringTable.GetText361()].Index&&MainForm.UseOnScreenKeyboard)
+            if(e.ColumnIndex == dgvProductos.Columns[StringTable.GetText361()].Index&&MainForm.UseOnScreenKeyboard && e.RowIndex >= 0)
             {
                 totalcre.ReadOnly = true;
 				Point ubi = dgvProductos.PointToScreen(Point.Empty);
 				TextBoxPopup.ShowCellPopup(dgvProductos.Rows[e.RowIndex].Cells[StringTable.GetText361()], ubi.X + 520, ubi.Y + 230);
                 return;
             }
-            else if(e.ColumnIndex ==dgvProductos.Columns[StringTable.GetText359()].Index)
+            else if(e.ColumnIndex ==dgvProductos.Columns[StringTable.GetText359()].Index && e.RowIndex >= 0)
             {
                 SalesForm dc = new SalesForm(dgvProductos.Rows[e.RowIndex].Cells[StringTable.GetText359()].Value.ToString());
                 dc.ShowDialog();
                 dc.Dispose();
                 return;
             }
-            else if(e.ColumnIndex==dgvProductos.Columns[StringTable.GetString1360()].Index)
+            else if(e.ColumnIndex==dgvProductos.Columns[StringTable.GetString1360()].Index && e.RowIndex >= 0)
             {
                 if(dgvProductos.Rows[e.RowIndex].Cells[StringTable.GetString1360()].Value.ToString() == StringTable.GetString1356())
                 {
