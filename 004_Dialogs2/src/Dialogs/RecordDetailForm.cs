@@ -254,8 +254,8 @@ namespace Dialogs
                 firstNoteAmount = Convert.ToDouble(notes.Rows[0][StringTable.GetString493()]);
                 secondNoteAmount = Convert.ToDouble(notes.Rows[0][StringTable.GetString494()]);
 
-                firstNoteAmountLabel.Text = StringTable.GetString495() + notes.Rows[0][StringTable.GetString493()];
-                secondNoteAmountLabel.Text = StringTable.GetString495() + notes.Rows[0][StringTable.GetString494()];
+                firstNoteAmountLabel.Text = StringTable.GetString495() + Convert.ToString(notes.Rows[0][StringTable.GetString493()], CultureInfo.InvariantCulture);
+                secondNoteAmountLabel.Text = StringTable.GetString495() + Convert.ToString(notes.Rows[0][StringTable.GetString494()], CultureInfo.InvariantCulture);
             }
 
             // hasMovements turns true if any of the loaded tables has at least one row.
@@ -562,7 +562,7 @@ namespace Dialogs
                     json += StringTable.GetText42();
                 }
 
-                json += StringTable.GetString505() + row[StringTable.GetString516()] + StringTable.GetString507() + row[StringTable.GetString454()] + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
+                json += StringTable.GetString505() + row[StringTable.GetString516()] + StringTable.GetString507() + Convert.ToString(row[StringTable.GetString454()], CultureInfo.InvariantCulture) + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
 
                 if (position <= half)
                 {
@@ -600,7 +600,7 @@ namespace Dialogs
                     json += StringTable.GetText42();
                 }
 
-                json += StringTable.GetString505() + row[StringTable.GetString516()] + StringTable.GetString507() + row[StringTable.GetString454()] + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
+                json += StringTable.GetString505() + row[StringTable.GetString516()] + StringTable.GetString507() + Convert.ToString(row[StringTable.GetString454()], CultureInfo.InvariantCulture) + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
 
                 if (position <= half)
                 {
@@ -640,7 +640,7 @@ namespace Dialogs
                 }
 
                 json += StringTable.GetString517() + row[StringTable.GetString518()] + StringTable.GetString507() +
-                      row[StringTable.GetString497()] + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
+                      Convert.ToString(row[StringTable.GetString497()], CultureInfo.InvariantCulture) + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
 
                 if (position <= half)
                 {
@@ -680,7 +680,7 @@ namespace Dialogs
                 }
 
                 json += StringTable.GetString517() + row[StringTable.GetString518()] + StringTable.GetString507() +
-                      row[StringTable.GetString497()] + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
+                      Convert.ToString(row[StringTable.GetString497()], CultureInfo.InvariantCulture) + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
 
                 if (position <= half)
                 {
@@ -720,7 +720,7 @@ namespace Dialogs
                 }
 
                 json += StringTable.GetString517() + row[StringTable.GetString518()] + StringTable.GetString507() +
-                      row[StringTable.GetString497()] + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
+                      Convert.ToString(row[StringTable.GetString497()], CultureInfo.InvariantCulture) + StringTable.GetString508() + row[StringTable.GetString509()] + StringTable.GetString510();
 
                 if (position <= half)
                 {
@@ -765,7 +765,7 @@ namespace Dialogs
                 // The column read by GetString521 is passed through JavaScriptSerializer so its
                 // text is escaped and quoted. The other fields are concatenated raw and must
                 // already be valid JSON values, for example numbers.
-                json += StringTable.GetString519() + row[StringTable.GetText47()] + StringTable.GetString520() + serializer.Serialize(
+                json += StringTable.GetString519() + Convert.ToString(row[StringTable.GetText47()], CultureInfo.InvariantCulture) + StringTable.GetString520() + serializer.Serialize(
                           row[StringTable.GetString521()]) + StringTable.GetString508() +
                       row[StringTable.GetString509()] + StringTable.GetString510();
 
@@ -807,7 +807,7 @@ namespace Dialogs
                     json += StringTable.GetText42();
                 }
 
-                json += StringTable.GetString519() + row[StringTable.GetText47()] + StringTable.GetString520() + serializer.Serialize(
+                json += StringTable.GetString519() + Convert.ToString(row[StringTable.GetText47()], CultureInfo.InvariantCulture) + StringTable.GetString520() + serializer.Serialize(
                           row[StringTable.GetString521()]) + StringTable.GetString508() +
                       row[StringTable.GetString509()] + StringTable.GetString510();
 
