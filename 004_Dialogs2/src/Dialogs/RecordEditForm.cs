@@ -147,6 +147,8 @@ namespace Dialogs
             // The same lookup 18 gate as on insert applies to updates.
             if (lookups.ExistsForKey(18, MainForm.CurrentUserName))
             {
+                if (!IsValid())
+                    return;
                 List<string[]> lis = new List<string[]>();
                 lis.Add(new string[] { StringTable.GetText153(), NameBox.Text });
                 lis.Add(new string[] { StringTable.GetText268(), ContactBox.Text });
