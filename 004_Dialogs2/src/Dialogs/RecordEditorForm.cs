@@ -100,11 +100,10 @@ namespace Dialogs
             {
                 Image resized = Dialogs2.ImageProcessor.ResizeToMaxHeight(productPictureBox.Image);
                 string encoded = Convert.ToBase64String(Dialogs2.ImageProcessor.ImageToJpegBytes(resized));
-                resized.Dispose();
-                // Disposes the shown image while the picture box still holds it, so it must be
-                // replaced before the next repaint; SaveButton_Click sets it to null only when the
-                // save affects a row.
-                productPictureBox.Image.Dispose();
+                if (resized != productPictureBox.Image)
+                    resized.Dispose();
+                // The shown image stays in the picture box; SaveButton_Click releases it only when
+                // the save affects a row.
                 return encoded;
             }
             return StringTable.GetText32();
@@ -117,13 +116,16 @@ namespace Dialogs
                 // The picture travels as a bound parameter because Base64 text is too large to
                 // splice into the statement string.
                 parameters.Add(new string[] { StringTable.GetString762(), GetImageBase64() });
-                // The selected grid cell's value and the id box text are both inserted into the
-                // statement, so the current cell must be the intended row's cell.
-                if (database.ExecuteWithParams(StringTable.GetString763() + MySqlHelper.EscapeString(idTextBox.Text) + StringTable.GetString764() + MySqlHelper.EscapeString(Convert.ToString(dataGrid.CurrentCell.Value)) + StringTable.GetText245(), parameters) > 0)
+                // The current row's first cell and the id box text are both inserted into the
+                // statement, so the current row must be the intended row.
+                if (database.ExecuteWithParams(StringTable.GetString763() + MySqlHelper.EscapeString(idTextBox.Text) + StringTable.GetString764() + MySqlHelper.EscapeString(Convert.ToString(dataGrid.CurrentRow.Cells[0].Value)) + StringTable.GetText245(), parameters) > 0)
                 {
                     LoadData();
                     idTextBox.Text = StringTable.GetText32();
+                    Image shown = productPictureBox.Image;
                     productPictureBox.Image = null;
+                    if (shown != null)
+                        shown.Dispose();
                 }
                 else
                     System.Windows.Forms.MessageBox.Show(StringTable.GetString765(), StringTable.GetString766());
@@ -134,9 +136,9 @@ namespace Dialogs
             if (idTextBox.Text != StringTable.GetText32())
             {
                 // Nothing is deleted unless the user answers Yes.
-                if (System.Windows.Forms.MessageBox.Show(StringTable.GetString767() + dataGrid.CurrentCell.Value, StringTable.GetString768(), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                if (System.Windows.Forms.MessageBox.Show(StringTable.GetString767() + dataGrid.CurrentRow.Cells[0].Value, StringTable.GetString768(), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    if (database.Execute(StringTable.GetString769() + MySqlHelper.EscapeString(Convert.ToString(dataGrid.CurrentCell.Value)) + StringTable.GetText245()) > 0)
+                    if (database.Execute(StringTable.GetString769() + MySqlHelper.EscapeString(Convert.ToString(dataGrid.CurrentRow.Cells[0].Value)) + StringTable.GetText245()) > 0)
                     {
                         LoadData();
                         idTextBox.Text = StringTable.GetText32();
