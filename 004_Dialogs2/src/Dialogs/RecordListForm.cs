@@ -462,6 +462,7 @@ namespace Dialogs
             this.idColumn.FillWeight = 50F;
             this.idColumn.HeaderText = StringTable.GetText1158();
             this.idColumn.Name = StringTable.GetText1792();
+            this.idColumn.ReadOnly = true;
             // 
             // secondColumn
             // 
