@@ -366,7 +366,7 @@ namespace Dialogs
             double total = 0;
             foreach (DataGridViewRow item in serviceGrid.Rows)
             {
-                total += System.Convert.ToDouble(item.Cells[StringTable.GetString363()].Value);
+                total += System.Convert.ToDouble(item.Cells[StringTable.GetString363()].Value, CultureInfo.InvariantCulture);
             }
             servicesTotalLabel.Text = StringTable.GetText127() + 
                     total.ToString(StringTable.GetText124(), 
@@ -395,7 +395,7 @@ namespace Dialogs
             double total = 0;
             foreach (DataGridViewRow item in productGrid.Rows)
             {
-                total += System.Convert.ToDouble(item.Cells[StringTable.GetString364()].Value);
+                total += System.Convert.ToDouble(item.Cells[StringTable.GetString364()].Value, CultureInfo.InvariantCulture);
             }
             productsTotalLabel.Text = StringTable.GetText127() + 
                     total.ToString(StringTable.GetText124(), 
@@ -597,7 +597,7 @@ namespace Dialogs
                     customerIdBox.Focus();
                     return;
                 }
-                if(System.Convert.ToDouble(creditBox.Text) <= 0)
+                if(creditBox.Text == StringTable.GetText32() || System.Convert.ToDouble(creditBox.Text) <= 0)
                 {
                     MessageBox.Show(StringTable.GetText368());
                     return;
@@ -629,8 +629,8 @@ namespace Dialogs
             {
                 change = paid - total;
             }
-            string tx = StringTable.GetText370() + EscapeSql(clientId) + StringTable.GetText42() + total + StringTable.GetText42() + 
-                        change + StringTable.GetText371() + useCredit + StringTable.GetText42() 
+            string tx = StringTable.GetText370() + EscapeSql(clientId) + StringTable.GetText42() + total.ToString(CultureInfo.InvariantCulture) + StringTable.GetText42() + 
+                        change.ToString(CultureInfo.InvariantCulture) + StringTable.GetText371() + useCredit + StringTable.GetText42() 
                         + userId + StringTable.GetText372();
             // Payment lines are appended here only for non-credit sales. Credit sales add their
             // payment lines after the item loop, under their own header.
@@ -808,11 +808,11 @@ namespace Dialogs
             if(useCredit == 1 && paid > 0)
             {
                 // pagara con el saldo a favor
-                tx += StringTable.GetString399() + paid + StringTable.GetText371() + userId +
+                tx += StringTable.GetString399() + paid.ToString(CultureInfo.InvariantCulture) + StringTable.GetText371() + userId +
                     StringTable.GetString400();
                 //datos de pago
                 tx +=  StringTable.GetString401();
-                tx += StringTable.GetString402() + paid + StringTable.GetText148();
+                tx += StringTable.GetString402() + paid.ToString(CultureInfo.InvariantCulture) + StringTable.GetText148();
                 if (System.Convert.ToDouble(cashLabel.Text.Remove(0, 1)) > 0)
                 {
                     tx += StringTable.GetString403() + cashLabel.Text.Remove(0, 1) + StringTable.GetText148();
@@ -913,8 +913,8 @@ namespace Dialogs
             }
 
             int usuManu = itemRepository.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName, true);
-            string tx = StringTable.GetString409() + pagar +
-                        StringTable.GetText371() + restar + StringTable.GetText42() +
+            string tx = StringTable.GetString409() + pagar.ToString(CultureInfo.InvariantCulture) +
+                        StringTable.GetText371() + restar.ToString(CultureInfo.InvariantCulture) + StringTable.GetText42() +
                         usuManu + StringTable.GetString410();
             
             // The header fragment is built before this check, but it is discarded when there are
