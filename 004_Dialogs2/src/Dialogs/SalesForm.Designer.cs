@@ -195,6 +195,11 @@ namespace Dialogs
 
         private void LaCelda(object sender, DataGridViewCellEventArgs e)
         {
+            if (this.ConsultaDataGridView.CurrentRow == null)
+            {
+                return;
+            }
+
             this.BuscarVenta(this.ConsultaDataGridView.CurrentRow.Cells[0].Value.ToString());
         }
 
