@@ -463,28 +463,30 @@ namespace Dialogs
 
         private void ExportCsvButton_Click(object sender, EventArgs e)
         {
-            // For users without permission 29 the column is overwritten in itemsTable itself
-            // before export. The grid keeps showing the blanked values until the next reload.
-            if (!lookups.ExistsForKey(29, MainForm.CurrentUserName) && itemsTable.Rows.Count > 0)
+            // For users without permission 29 the column is overwritten in a copy of itemsTable
+            // before export, so the grid and the filter totals keep the loaded values.
+            DataTable exportTable = itemsTable.Copy();
+            if (!lookups.ExistsForKey(29, MainForm.CurrentUserName) && exportTable.Rows.Count > 0)
             {
-                foreach (DataRow dataRow in itemsTable.Rows)
+                foreach (DataRow dataRow in exportTable.Rows)
                 {
                     dataRow[StringTable.GetString834()] = StringTable.GetText32();
                 }
             }
-            exporter.ExportToCsv(itemsTable, StringTable.GetString859(), StringTable.GetString611());
+            exporter.ExportToCsv(exportTable, StringTable.GetString859(), StringTable.GetString611());
         }
 
         private void ExportTextButton_Click(object sender, EventArgs e)
         {
-            if (!lookups.ExistsForKey(29, MainForm.CurrentUserName) && itemsTable.Rows.Count > 0)
+            DataTable exportTable = itemsTable.Copy();
+            if (!lookups.ExistsForKey(29, MainForm.CurrentUserName) && exportTable.Rows.Count > 0)
             {
-                foreach (DataRow dataRow in itemsTable.Rows)
+                foreach (DataRow dataRow in exportTable.Rows)
                 {
                     dataRow[StringTable.GetString834()] = StringTable.GetText32();
                 }
             }
-            exporter.ExportTableAsText(itemsTable, StringTable.GetString859(), StringTable.GetString611());
+            exporter.ExportTableAsText(exportTable, StringTable.GetString859(), StringTable.GetString611());
         }
 
         private void SearchBox_Click(object sender, EventArgs e)
