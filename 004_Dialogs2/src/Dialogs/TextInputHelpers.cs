@@ -154,11 +154,15 @@ namespace Dialogs
             {
                 foreach (var item in dr.ItemArray)
                 {
-                    // Line breaks become spaces so each record stays on one line, and every '.'
-                    // becomes ',', which also changes dots inside text values.
-                    sb.Append(item.ToString().Replace('\n', ' ')
-                                            .Replace('\r', ' ')
-                                            .Replace('.', ','));
+                    // Line breaks become spaces so each record stays on one line, and in decimal
+                    // values every '.' becomes ','.
+                    string text = item.ToString().Replace('\n', ' ')
+                                            .Replace('\r', ' ');
+                    if (item is double || item is float || item is decimal)
+                        text = text.Replace('.', ',');
+                    if (text.Contains(StringTable.GetText323()) || text.Contains("\""))
+                        text = "\"" + text.Replace("\"", "\"\"") + "\"";
+                    sb.Append(text);
                     // Every value, the last included, is followed by the delimiter, so each line
                     // ends with one.
                     sb.Append(StringTable.GetText323());
