@@ -6,6 +6,8 @@ namespace Dialogs
 
 		private System.Drawing.Font customFont;
 
+		private System.IntPtr fontMemory;
+
 		private Dialogs2.SettingsStore settingsStore;
 
 		private double weight;
@@ -182,7 +184,7 @@ namespace Dialogs
 			AddFontMemResourceEx(intPtr, (uint)fontBytes.Length, System.IntPtr.Zero, ref num2);
 			System.Drawing.Text.PrivateFontCollection privateFontCollection = new System.Drawing.Text.PrivateFontCollection();
 			privateFontCollection.AddMemoryFont(intPtr, num);
-			System.Runtime.InteropServices.Marshal.FreeCoTaskMem(intPtr);
+			this.fontMemory = intPtr;
 			this.customFontFamily = privateFontCollection.Families[0];
 			this.customFont = new System.Drawing.Font(this.customFontFamily, 15f, System.Drawing.FontStyle.Bold);
 		}
@@ -298,14 +300,17 @@ namespace Dialogs
 							}
 						}
 						flag = true;
-						if (!this.scaleConnected)
+						this.Invoke(new System.Windows.Forms.MethodInvoker(delegate
 						{
-							this.tareButton.Enabled = true;
-							this.weightTextBox.ReadOnly = true;
-							this.weightTextBox.ForeColor = System.Drawing.Color.Yellow;
-							this.weightTextBox.BackColor = System.Drawing.Color.Black;
-						}
-						this.scaleConnected = true;
+							if (!this.scaleConnected)
+							{
+								this.tareButton.Enabled = true;
+								this.weightTextBox.ReadOnly = true;
+								this.weightTextBox.ForeColor = System.Drawing.Color.Yellow;
+								this.weightTextBox.BackColor = System.Drawing.Color.Black;
+							}
+							this.scaleConnected = true;
+						}));
 					}
 					catch (System.Exception)
 					{
@@ -329,11 +334,11 @@ namespace Dialogs
 			weight = 0.0;
 			if (array.Length == 1)
 			{
-				weight = System.Convert.ToDouble(datagram);
+				weight = System.Convert.ToDouble(datagram, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			else if (System.Convert.ToInt32(array[0]) == scaleNumber)
 			{
-				weight = System.Convert.ToDouble(array[1]);
+				weight = System.Convert.ToDouble(array[1], System.Globalization.CultureInfo.InvariantCulture);
 			}
 			else
 			{
@@ -403,7 +408,7 @@ namespace Dialogs
 					}
 					else
 					{
-						this.SetWeight(System.Convert.ToDouble(this.weightTextBox.Text));
+						this.SetWeight(System.Convert.ToDouble(this.weightTextBox.Text, System.Globalization.CultureInfo.InvariantCulture));
 						this.StoreQuantityAndCategory();
 						if (this.tareTextBox.Text != App.Strings.StringTable.GetText32() && this.tareTextBox.Text != App.Strings.StringTable.GetText33())
 						{
@@ -420,7 +425,7 @@ namespace Dialogs
 			else
 			{
 				this.StoreQuantityAndCategory();
-				this.SetWeight(System.Convert.ToDouble(this.weighingsSumTextBox.Text));
+				this.SetWeight(System.Convert.ToDouble(this.weighingsSumTextBox.Text, System.Globalization.CultureInfo.InvariantCulture));
 				base.DialogResult = System.Windows.Forms.DialogResult.OK;
 			}
 		}
@@ -450,7 +455,7 @@ namespace Dialogs
 			string text = App.Strings.StringTable.GetText124();
 			if (this.weightTextBox.Text != App.Strings.StringTable.GetText32() && this.weightTextBox.Text != App.Strings.StringTable.GetText33())
 			{
-				text = (System.Convert.ToDouble(this.weightTextBox.Text) + 1.0).ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
+				text = (System.Convert.ToDouble(this.weightTextBox.Text, System.Globalization.CultureInfo.InvariantCulture) + 1.0).ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
 			}
 			this.weightTextBox.Text = text;
 			this.UpdateGramsFromWeight(text);
@@ -467,7 +472,7 @@ namespace Dialogs
 			string text = App.Strings.StringTable.GetText124();
 			if (this.weightTextBox.Text != App.Strings.StringTable.GetText32() && this.weightTextBox.Text != App.Strings.StringTable.GetText33())
 			{
-				double num = System.Convert.ToDouble(this.weightTextBox.Text) - 1.0;
+				double num = System.Convert.ToDouble(this.weightTextBox.Text, System.Globalization.CultureInfo.InvariantCulture) - 1.0;
 				if (num > 0.0)
 				{
 					text = num.ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
@@ -652,7 +657,7 @@ namespace Dialogs
 			{
 				if (this.gramsTextBox.Text != App.Strings.StringTable.GetText32() && this.gramsTextBox.Text != App.Strings.StringTable.GetText33())
 				{
-					this.weightTextBox.Text = (System.Convert.ToDouble(this.gramsTextBox.Text) / 1000.0).ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
+					this.weightTextBox.Text = (System.Convert.ToDouble(this.gramsTextBox.Text, System.Globalization.CultureInfo.InvariantCulture) / 1000.0).ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
 					return;
 				}
 				this.weightTextBox.Text = App.Strings.StringTable.GetText32();
@@ -665,7 +670,7 @@ namespace Dialogs
 			{
 				if (this.weightTextBox.Text != App.Strings.StringTable.GetText32() && this.weightTextBox.Text != App.Strings.StringTable.GetText33())
 				{
-					double value = System.Convert.ToDouble(this.weightTextBox.Text);
+					double value = System.Convert.ToDouble(this.weightTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
 					this.totalTextBox.Text = (value * this.unitPrice).ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
 					return;
 				}
@@ -674,7 +679,7 @@ namespace Dialogs
 			}
 			else
 			{
-				this.totalTextBox.Text = (System.Convert.ToDouble(this.weighingsSumTextBox.Text) * this.unitPrice).ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
+				this.totalTextBox.Text = (System.Convert.ToDouble(this.weighingsSumTextBox.Text, System.Globalization.CultureInfo.InvariantCulture) * this.unitPrice).ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
 			}
 		}
 
@@ -682,7 +687,7 @@ namespace Dialogs
 		{
 			if (this.weightTextBox.Text != App.Strings.StringTable.GetText32() && this.weightTextBox.Text != App.Strings.StringTable.GetText33())
 			{
-				double num = System.Convert.ToDouble(this.weightTextBox.Text);
+				double num = System.Convert.ToDouble(this.weightTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
 				if (num < 1.0)
 				{
 					this.gramsTextBox.Text = (num * 1000.0).ToString(App.Strings.StringTable.GetText165(), System.Globalization.CultureInfo.InvariantCulture);
@@ -766,8 +771,8 @@ namespace Dialogs
 				double num = 0.0;
 				foreach (System.Windows.Forms.DataGridViewRow dataGridViewRow in this.weighingsGrid.Rows)
 				{
-					num += System.Convert.ToDouble(dataGridViewRow.Cells[1].Value);
-					this.SetTare(this.GetTare() + System.Convert.ToDouble(dataGridViewRow.Cells[0].Value));
+					num += System.Convert.ToDouble(dataGridViewRow.Cells[1].Value, System.Globalization.CultureInfo.InvariantCulture);
+					this.SetTare(this.GetTare() + System.Convert.ToDouble(dataGridViewRow.Cells[0].Value, System.Globalization.CultureInfo.InvariantCulture));
 				}
 				this.weighingsSumTextBox.Text = num.ToString(App.Strings.StringTable.GetText124(), System.Globalization.CultureInfo.InvariantCulture);
 				this.quantityTextBox.Text = this.weighingsGrid.Rows.Count.ToString();
@@ -792,7 +797,7 @@ namespace Dialogs
 				this.weightTextBox.Focus();
 				return;
 			}
-			double num = System.Convert.ToDouble(@string);
+			double num = System.Convert.ToDouble(@string, System.Globalization.CultureInfo.InvariantCulture);
 			if (num > 0.0)
 			{
 				double num2 = 0.0;
@@ -849,6 +854,11 @@ namespace Dialogs
 				this.components.Dispose();
 			}
 			base.Dispose(disposing);
+			if (this.fontMemory != System.IntPtr.Zero)
+			{
+				System.Runtime.InteropServices.Marshal.FreeCoTaskMem(this.fontMemory);
+				this.fontMemory = System.IntPtr.Zero;
+			}
 		}
 
 		private void InitializeComponent()
