@@ -65,9 +65,9 @@ namespace Dialogs2
             List<string[]> parametrosDb = new List<string[]>();
             parametrosDb.Add(new string[] { StringTable.GetString2945(), id.ToString() });
             parametrosDb.Add(new string[] { StringTable.GetString2953(), idData.ToString() });
-            // comida.ToString() uses the current culture, so the decimal separator follows the
-            // machine's settings.
-            parametrosDb.Add(new string[] { StringTable.GetString2954(), comida.ToString() });
+            // comida is formatted with the invariant culture, so the decimal separator does not
+            // depend on the machine's settings.
+            parametrosDb.Add(new string[] { StringTable.GetString2954(), comida.ToString(System.Globalization.CultureInfo.InvariantCulture) });
             parametrosDb.Add(new string[] { StringTable.GetString378(), alias });
             parametrosDb.Add(new string[] { StringTable.GetString2955(), tipo.ToString() });
             return ObjConsultas.ScalarIntWithParams(StringTable.GetString2956(), parametrosDb);
