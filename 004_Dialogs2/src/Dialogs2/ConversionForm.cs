@@ -37,7 +37,7 @@ namespace Dialogs2
             
             // The starting quantity is truncated toward zero, so "3.7" opens as 3; a product
             // string that does not parse as a number throws here before the form is shown.
-            int quantNoDecimals = (int)Convert.ToDouble(product);
+            int quantNoDecimals = (int)Convert.ToDouble(product, CultureInfo.InvariantCulture);
             textBoxQuantity.Text = quantNoDecimals.ToString();
             
             
@@ -196,7 +196,7 @@ namespace Dialogs2
                 else
                 {
                     double quantity = Convert.ToDouble(textBoxQuantity.Text);
-                    textBoxWeight.Text = (quantity * UnitFactor).ToString(StringTable.GetText124(), CultureInfo.InvariantCulture);
+                    textBoxWeight.Text = (quantity * UnitFactor).ToString(StringTable.GetText124(), CultureInfo.CurrentCulture);
                 }
             }
         }
@@ -211,7 +211,7 @@ namespace Dialogs2
                 else
                 {
                     double weight = Convert.ToDouble(textBoxWeight.Text);
-                    textBoxQuantity.Text = (weight / UnitFactor).ToString(StringTable.GetText124(), CultureInfo.InvariantCulture);
+                    textBoxQuantity.Text = (weight / UnitFactor).ToString(StringTable.GetText124(), CultureInfo.CurrentCulture);
                 }
             }
         }
