@@ -41,14 +41,23 @@ namespace Dialogs2
         public void HandleClient(object state)
         {
             TcpClient client = (TcpClient)state; 
-            StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII);
-            StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
-            string request = null;
-            request = reader.ReadLine();
-            Console.WriteLine(StringTable.ReceivedLabel() + request);
-            writer.WriteLine(MainForm.StartTime.Year + StringTable.DateSeparator() + MainForm.StartTime.Month + StringTable.DateSeparator() + MainForm.StartTime.Day);
-            writer.Flush();
-            client.Close();
+            try
+            {
+                StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII);
+                StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+                string request = null;
+                request = reader.ReadLine();
+                Console.WriteLine(StringTable.ReceivedLabel() + request);
+                writer.WriteLine(MainForm.StartTime.Year + StringTable.DateSeparator() + MainForm.StartTime.Month + StringTable.DateSeparator() + MainForm.StartTime.Day);
+                writer.Flush();
+            }
+            catch(Exception)
+            {
+            }
+            finally
+            {
+                client.Close();
+            }
         }
     }
 }
