@@ -10,6 +10,8 @@ namespace Dialogs2
 
         public FontFamily Family;
         private Font font;
+        private PrivateFontCollection pfc;
+        private IntPtr fontData;
 
         public EmbeddedFont()
         {
@@ -24,12 +26,21 @@ namespace Dialogs2
             //private collection
             AddFontMemResourceEx(ptrData, (System.UInt32)fontArray.Length, IntPtr.Zero, ref cFonts);
 
-            PrivateFontCollection pfc = new PrivateFontCollection();
+            pfc = new PrivateFontCollection();
 
             pfc.AddMemoryFont(ptrData, dataLength);
-            System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ptrData);
+            fontData = ptrData;
             Family = pfc.Families[0];
             font = new System.Drawing.Font(Family, 15, System.Drawing.FontStyle.Bold);
+        }
+
+        ~EmbeddedFont()
+        {
+            if (fontData != IntPtr.Zero)
+            {
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(fontData);
+                fontData = IntPtr.Zero;
+            }
         }
 
         [DllImport("gdi32.dll")]
