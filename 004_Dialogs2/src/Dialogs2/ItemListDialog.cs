@@ -49,7 +49,7 @@ namespace Dialogs2
     /// </summary>
     void OnFormKeyDown(object sender, KeyEventArgs e)
     {
-      if(e.KeyCode == Keys.Escape) Dispose();
+      if(e.KeyCode == Keys.Escape) Close();
     }
     void LoadData(DataTable dt)
     {
