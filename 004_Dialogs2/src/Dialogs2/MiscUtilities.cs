@@ -94,12 +94,24 @@ namespace Dialogs2
         public static string ReceiveMessage(Socket s)
         {
             byte[] receivedLengthData = new byte[4];
-            s.Receive(receivedLengthData);
+            ReceiveAll(s, receivedLengthData);
 
             byte[] receivedData = new byte[BitConverter.ToInt32(receivedLengthData, 0)];
-            s.Receive(receivedData);
+            ReceiveAll(s, receivedData);
 
             return Encoding.ASCII.GetString(receivedData);
+        }
+
+        private static void ReceiveAll(Socket s, byte[] buffer)
+        {
+            int offset = 0;
+            while (offset < buffer.Length)
+            {
+                int n = s.Receive(buffer, offset, buffer.Length - offset, SocketFlags.None);
+                if (n == 0)
+                    break;
+                offset += n;
+            }
         }
 
         //******************************************************ENVIO SERVER******************************************************
