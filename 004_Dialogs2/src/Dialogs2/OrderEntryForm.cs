@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Dialogs2 {
@@ -145,13 +146,13 @@ namespace Dialogs2 {
                     parameters.Add(new String[] { StringTable.ItemReferenceParamPrefix() + index, itemReference });
                     // Quantities and the user name are joined into the SQL text, while item codes
                     // and references go in as parameters.
-                    sql = sql + StringTable.ItemSqlPart1() + quantity + StringTable.ItemSqlPart2() + index + StringTable.GetText50();
-                    sql = sql + StringTable.ItemSqlPart3() + index + StringTable.GetText53() + quantity + StringTable.ItemSqlPart4() + MainForm.CurrentUserName + StringTable.GetText45();
-                    sql = sql + StringTable.ItemSqlPart5() + quantity + StringTable.ItemSqlPart6() + index + StringTable.GetText143() + MainForm.CurrentUserName + StringTable.GetText45();
+                    sql = sql + StringTable.ItemSqlPart1() + quantity.ToString(CultureInfo.InvariantCulture) + StringTable.ItemSqlPart2() + index + StringTable.GetText50();
+                    sql = sql + StringTable.ItemSqlPart3() + index + StringTable.GetText53() + quantity.ToString(CultureInfo.InvariantCulture) + StringTable.ItemSqlPart4() + MainForm.CurrentUserName + StringTable.GetText45();
+                    sql = sql + StringTable.ItemSqlPart5() + quantity.ToString(CultureInfo.InvariantCulture) + StringTable.ItemSqlPart6() + index + StringTable.GetText143() + MainForm.CurrentUserName + StringTable.GetText45();
                 }
                 // Header fragment with the total, then every row's fragments, then a closing part,
                 // all sent as one command.
-                String fullSql = StringTable.HeaderSqlPart1() + total + StringTable.HeaderSqlPart2() + sql + StringTable.GetText56();
+                String fullSql = StringTable.HeaderSqlPart1() + total.ToString(CultureInfo.InvariantCulture) + StringTable.HeaderSqlPart2() + sql + StringTable.GetText56();
                 // The dialog returns OK only when the call reports more than zero affected rows;
                 // otherwise a message is shown and the dialog stays open.
                 if (database.ExecuteWithParams(fullSql, parameters) > 0) {
