@@ -33,8 +33,13 @@ namespace Dialogs2
 			quantityTextBox.Text = quantity.ToString();
 			foreach (DataRow row in customerSearch.SearchCustomers(name).Rows)
 			{
-				// Takes the first row for this name; a name with no order rows throws here.
-				double total = Convert.ToDouble(orderRepository.GetByName(row[StringTable.GetText46()].ToString()).Rows[0][StringTable.GetText122()]);
+				// Takes the first row for this name; a name with no order rows is skipped.
+				var orders = orderRepository.GetByName(row[StringTable.GetText46()].ToString());
+				if (orders.Rows.Count == 0)
+				{
+					continue;
+				}
+				double total = Convert.ToDouble(orders.Rows[0][StringTable.GetText122()]);
 				double perUnit = Convert.ToDouble(row[StringTable.GetText47()]);
 				// Remaining is the total minus the per-unit value times quantity, e.g. 100 - 12.5
 				// * 4 = 50, and may go negative.
