@@ -177,7 +177,7 @@ namespace Dialogs2
             double num = 0.0;
             foreach (DataGridViewRow dataGridViewRow in ((IEnumerable)itemsGrid.Rows))
             {
-                num += Convert.ToDouble(dataGridViewRow.Cells[StringTable.hjy()].Value);
+                num += Convert.ToDouble(dataGridViewRow.Cells[StringTable.hjy()].Value, CultureInfo.InvariantCulture);
             }
             totalTextBox.Text = num.ToString(StringTable.gap(), CultureInfo.InvariantCulture);
         }
