@@ -47,7 +47,7 @@ namespace Dialogs2
                             bw.Write(currentByte);
                         }
                     }
-                    bw.Write(StringTable.GetText324());
+                    bw.Write(Encoding.ASCII.GetBytes(StringTable.GetText324()));
                     bw.Flush();
                     ms.Position = 0;
                     return Encoding.GetEncoding(1252).GetString(ms.ToArray());
