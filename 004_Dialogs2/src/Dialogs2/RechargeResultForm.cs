@@ -95,14 +95,17 @@ namespace Dialogs2
                 // is shown with the service's own text.
                 if (rechargeResult.codigo != -1)
                 {
-                    codeLabel.Text = rechargeResult.codigo.ToString();
-                    messageTextBox.Text = rechargeResult.texto.ToString();
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        codeLabel.Text = rechargeResult.codigo.ToString();
+                        messageTextBox.Text = rechargeResult.texto.ToString();
+                    });
                 }
                 else
                 {
                     // Waits 2000 ms, then asks again with the same reference. The second reply
                     // replaces rechargeResult, so the fields shown come from it.
-                    statusLabel.Text = StringTable.hqh();
+                    this.Invoke((MethodInvoker)delegate { statusLabel.Text = StringTable.hqh(); });
                     System.Threading.Thread.Sleep(2000);
                     rechargeResult = gateway.SubmitRecharge(phoneNumber, carrierId, productId, productCode, amount, reference);
                     if (rechargeResult.error)
@@ -111,13 +114,19 @@ namespace Dialogs2
                         // call shows a fixed message instead.
                         if (rechargeResult.codigo == 70)
                         {
-                            codeLabel.Text = rechargeResult.codigo.ToString();
-                            messageTextBox.Text = rechargeResult.texto.ToString();
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                codeLabel.Text = rechargeResult.codigo.ToString();
+                                messageTextBox.Text = rechargeResult.texto.ToString();
+                            });
                         }
                         else
                         {
-                            codeLabel.Text = rechargeResult.codigo.ToString();
-                            messageTextBox.Text = StringTable.hqi();
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                codeLabel.Text = rechargeResult.codigo.ToString();
+                                messageTextBox.Text = StringTable.hqi();
+                            });
                         }
                     }
                     else
@@ -132,14 +141,22 @@ namespace Dialogs2
             }
             // The panel is revealed and the status label hidden before isProcessing is cleared.
             // That way the dialog cannot be closed until the outcome is visible.
-            resultPanel.Visible = true;
-            statusLabel.Visible = false;
-            isProcessing = false;
-            closeButton.Focus();
+            this.Invoke((MethodInvoker)delegate
+            {
+                resultPanel.Visible = true;
+                statusLabel.Visible = false;
+                isProcessing = false;
+                closeButton.Focus();
+            });
         }
 
         private void ShowSuccess()
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(ShowSuccess));
+                return;
+            }
             codeLabel.Text = rechargeResult.codigo.ToString();
             messageTextBox.Text = rechargeResult.texto.ToString();
             resultTitleLabel.ForeColor = System.Drawing.Color.Green;
