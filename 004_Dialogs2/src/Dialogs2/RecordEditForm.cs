@@ -192,10 +192,14 @@ namespace Dialogs2
 		}
 
 		/// <summary>
-		/// Updates skip ValidateFields, so a cleared name is written as is.
+		/// Updates pass through ValidateFields, so a cleared name is not written.
 		/// </summary>
 		private void UpdateExisting()
 		{
+			if (!ValidateFields())
+			{
+				return;
+			}
 			var fields = new List<string[]>();
 			fields.Add(new[]
 			{
