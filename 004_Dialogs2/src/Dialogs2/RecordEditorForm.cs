@@ -451,7 +451,7 @@ namespace Dialogs2
             if (dateToCheckBox.Checked == true)
             {
                 DateTime mydate1 = dateToPicker.Value;
-                dateto = mydate1.ToString(StringTable.GetText0());
+                dateto = mydate1.ToString(StringTable.GetText0(), System.Globalization.CultureInfo.InvariantCulture);
             }
             mystrlist.Add(new string[] { StringTable.hkg(), dateto });
 
