@@ -47,6 +47,7 @@ namespace Dialogs2 {
 
                 } else {
                     recordFetcher.InsertRecord (rows, false);
+                    LoadRecords ();
                 }
 
                 // The connection is tested only when the active box is checked. Unchecked saves
