@@ -38,7 +38,7 @@ namespace Dialogs2
 		{
 			// With no rows, nothing opens. The key sent is the value of the first entry in
 			// SelectedCells.
-			if (this.odgact.Rows.Count > 0)
+			if (this.odgact.Rows.Count > 0 && this.odgact.SelectedCells.Count > 0)
 			{
 				RecordEditForm2 recordEditForm = new RecordEditForm2();
 				recordEditForm.SetEditMode(false);
