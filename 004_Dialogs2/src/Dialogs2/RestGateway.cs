@@ -407,7 +407,7 @@ namespace Dialogs2
                         rootTG.SelectSingleNode(StringTable.GetString2940()).InnerText, status,
                         rootTG.SelectSingleNode(StringTable.GetString2943()).InnerText,
                         rootTG.SelectSingleNode(StringTable.GetString2941()).InnerText, 
-                        Convert.ToDecimal(rootTG.SelectSingleNode(StringTable.GetString2944()).InnerText)
+                        Convert.ToDecimal(rootTG.SelectSingleNode(StringTable.GetString2944()).InnerText, System.Globalization.CultureInfo.InvariantCulture)
                         );
                 }
                 else if (status == 3) {
