@@ -88,6 +88,7 @@ namespace Dialogs2
                 jsonTemp.listBasculas = lista;
                 string responseString = Newtonsoft.Json.JsonConvert.SerializeObject(jsonTemp);
                 System.IO.File.WriteAllText(ruta, responseString);
+                Settings = jsonTemp;
             }
         }
 
@@ -118,6 +119,7 @@ namespace Dialogs2
                 Conf.config.etiqueta = ticket;
                 string responseString = Newtonsoft.Json.JsonConvert.SerializeObject(Conf);
                 System.IO.File.WriteAllText(ruta, responseString);
+                Settings = Conf;
             }
         }
 
@@ -143,7 +145,8 @@ namespace Dialogs2
 
         public void SaveSettings(FuncGen.Json json)
         {
-            // Writes the in-memory Settings, not the argument.
+            // Writes the argument and keeps it as the in-memory Settings.
+            Settings = json;
             String responseString = Newtonsoft.Json.JsonConvert.SerializeObject(Settings);
             System.IO.File.WriteAllText(ruta, responseString);
         }
