@@ -210,7 +210,7 @@ namespace Dialogs2
             // With no weight, the amount shows GetText32 instead of a number.
             if (textBox_peso.Text != StringTable.GetText32() && textBox_peso.Text != StringTable.GetText33())
             {
-                double peso = Convert.ToDouble(textBox_peso.Text);
+                double peso = Convert.ToDouble(textBox_peso.Text, CultureInfo.InvariantCulture);
                 // Worked example: weight 1.5 at price 20 gives an amount of 30, formatted with
                 // GetText124.
                 textBox_importe.Text = (peso * precio_base).ToString(StringTable.GetText124(), CultureInfo.InvariantCulture);
@@ -244,10 +244,10 @@ namespace Dialogs2
             {
                 if (textBox_peso.Text != StringTable.GetText32() && textBox_peso.Text != StringTable.GetText33())
                 {
-                    FirstWeight = Convert.ToDouble(textBox_peso.Text);
+                    FirstWeight = Convert.ToDouble(textBox_peso.Text, CultureInfo.InvariantCulture);
                     if (textBox_tara.Text != StringTable.GetText32() && textBox_tara.Text != StringTable.GetText33())
                     {
-                        SecondWeight = Convert.ToDouble(textBox_tara.Text);
+                        SecondWeight = Convert.ToDouble(textBox_tara.Text, CultureInfo.InvariantCulture);
                     }
                     else
                     {
@@ -274,9 +274,9 @@ namespace Dialogs2
                 return;
             }
             //Si hay 1 o mas en el grid agrupado
-            FirstWeight = Convert.ToDouble(textBox_pesoGrid.Text);
+            FirstWeight = Convert.ToDouble(textBox_pesoGrid.Text, CultureInfo.InvariantCulture);
             PieceCount = Convert.ToInt32(textBox_pesoGramos.Text);
-            SecondWeight = Convert.ToDouble(textBox_pesoNetoGrid.Text);
+            SecondWeight = Convert.ToDouble(textBox_pesoNetoGrid.Text, CultureInfo.InvariantCulture);
             ProductName = comboBox_unidadMedida.Text;
             DialogResult = DialogResult.OK;
         }
@@ -499,7 +499,7 @@ namespace Dialogs2
         {
             if (textBox_peso.Text != StringTable.GetText32() && textBox_peso.Text != StringTable.GetText33())
             {
-                textBox_peso.Text = (Convert.ToDouble(textBox_peso.Text) + 1).ToString(StringTable.GetText124(), CultureInfo.InvariantCulture);
+                textBox_peso.Text = (Convert.ToDouble(textBox_peso.Text, CultureInfo.InvariantCulture) + 1).ToString(StringTable.GetText124(), CultureInfo.InvariantCulture);
             }
             // Selecting the whole text lets the next keystroke replace it.
             textBox_peso.SelectionLength = textBox_peso.Text.Length;
@@ -510,7 +510,7 @@ namespace Dialogs2
         {
             if (textBox_peso.Text != StringTable.GetText32() && textBox_peso.Text != StringTable.GetText33())
             {
-                double dato = Convert.ToDouble(textBox_peso.Text) - 1;
+                double dato = Convert.ToDouble(textBox_peso.Text, CultureInfo.InvariantCulture) - 1;
                 // When subtracting would reach zero or below, the weight is set to GetText123
                 // instead.
                 if (dato > 0)
@@ -574,7 +574,7 @@ namespace Dialogs2
                 textBox_peso.Focus();
                 return;
             }
-            double pesoDetalle = Convert.ToDouble(peso);
+            double pesoDetalle = Convert.ToDouble(peso, CultureInfo.InvariantCulture);
 
             // Weights of zero or less are never added as rows.
             if (pesoDetalle > 0)
@@ -583,7 +583,7 @@ namespace Dialogs2
 
                 if (textBox_tara.Text != StringTable.GetText33() && textBox_tara.Text != StringTable.GetText32())
                 {
-                    pesoTara = Convert.ToDouble(textBox_tara.Text);
+                    pesoTara = Convert.ToDouble(textBox_tara.Text, CultureInfo.InvariantCulture);
                 }
 
                 // Column order is package text, tare, weight. The totals in estadoBtnDetallePeso
@@ -625,9 +625,13 @@ namespace Dialogs2
                 {
                     // The first column holds the package box text as typed, and Convert.ToInt32
                     // parses it.
-                    totalPesoEmpaque += Convert.ToInt32(row.Cells[0].Value);
-                    totalPesoNeto += Convert.ToDouble(row.Cells[1].Value);
-                    totalPesoBruto += Convert.ToDouble(row.Cells[2].Value);
+                    string empaque = Convert.ToString(row.Cells[0].Value);
+                    if (!string.IsNullOrWhiteSpace(empaque))
+                    {
+                        totalPesoEmpaque += Convert.ToInt32(empaque);
+                    }
+                    totalPesoNeto += Convert.ToDouble(row.Cells[1].Value, CultureInfo.InvariantCulture);
+                    totalPesoBruto += Convert.ToDouble(row.Cells[2].Value, CultureInfo.InvariantCulture);
                 }
                 textBox_pesoGrid.Text = totalPesoBruto.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture);
                 textBox_pesoGramos.Text = totalPesoEmpaque.ToString();
@@ -680,7 +684,7 @@ namespace Dialogs2
             // An empty tare sets the offset to 0, so the scale weight is passed through unchanged.
             if (textBox_tara.Text != StringTable.GetText33() && textBox_tara.Text != StringTable.GetText32())
             {
-                objSerialP.offset = Convert.ToDouble(textBox_tara.Text);
+                objSerialP.offset = Convert.ToDouble(textBox_tara.Text, CultureInfo.InvariantCulture);
             }
             else
             {
