@@ -50,9 +50,9 @@ namespace Dialogs2
 
             records = dt;
 
-            // With no rows the grid is not rebound, so after the last record goes inactive or away
-            // it keeps showing the earlier rows.
-            if (dt.Rows.Count > 0)
+            // The grid is rebound even with no rows, so after the last record goes inactive or away
+            // it no longer shows the earlier rows.
+            if (dt != null)
             {
                 BindRecordGrid(dt);
             }
@@ -312,6 +312,7 @@ namespace Dialogs2
             if (result > 0)
             {
                 System.Windows.Forms.MessageBox.Show(StringTable.hgz(), StringTable.hgu());
+                CodeTextBox.Text = StringTable.GetText32();
                 ReloadRecords();
             }
             else
