@@ -53,7 +53,7 @@ namespace Dialogs2
     /// </summary>
     void OnFormKeyDown(object sender, KeyEventArgs e)
     {
-      if(e.KeyCode == Keys.Escape) Dispose();
+      if(e.KeyCode == Keys.Escape) Close();
     }
 
     void OnCloseButtonClick(object sender, EventArgs e)
