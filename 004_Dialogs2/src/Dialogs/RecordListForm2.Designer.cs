@@ -62,7 +62,7 @@ namespace Dialogs
 
         private void RenameRecord()
         {
-            if (grid.Rows.Count > 0)
+            if (grid.Rows.Count > 0 && grid.SelectedCells.Count > 0)
             {
                 RecordEditForm frm = new RecordEditForm(grid.SelectedCells[0].Value.ToString());
                 if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -83,7 +83,7 @@ namespace Dialogs
         {
             if (lookups.ExistsForKey(21, MainForm.CurrentUserName))
             {
-                if (grid.Rows.Count > 0)
+                if (grid.Rows.Count > 0 && grid.SelectedCells.Count > 0)
                 {
                     if (grid.SelectedCells[4].Value.ToString() == StringTable.GetText32()) { return; }
 
@@ -118,7 +118,7 @@ namespace Dialogs
 
         private void DeleteRecord()
         {
-            if (grid.Rows.Count > 0 && System.Windows.Forms.MessageBox.Show(
+            if (grid.Rows.Count > 0 && grid.SelectedCells.Count > 0 && System.Windows.Forms.MessageBox.Show(
                     StringTable.GetText338()
                     , StringTable.GetText339()
                     , System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
@@ -147,7 +147,7 @@ namespace Dialogs
         {
             if (lookups.ExistsForKey(20, MainForm.CurrentUserName))
             {
-                if (grid.Rows.Count > 0)
+                if (grid.Rows.Count > 0 && grid.SelectedCells.Count > 0)
                 {
                     if (grid.SelectedCells[4].Value.ToString() == StringTable.GetText32()) { return; }
 
