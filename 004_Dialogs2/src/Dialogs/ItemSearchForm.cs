@@ -59,7 +59,7 @@ namespace Dialogs
             string condicionJoinCantidad = StringTable.GetText32();
             if (!MainForm.IsUpdateAvailable)
             {
-                condicionJoinCantidad = StringTable.GetText244() + MiscUtilities.EscapeSqlString(MainForm.ProcessName) + StringTable.GetText245();
+                condicionJoinCantidad = StringTable.GetText244() + MiscUtilities.EscapeSqlString(MainForm.ProcessName).Replace("\\", "\\\\") + StringTable.GetText245();
             }
 
             string codigo = StringTable.GetText246();

@@ -119,7 +119,7 @@ namespace Dialogs2
             string field = StringTable.GetText32();
             if (MainForm.IsUpdateAvailable == false)
             {
-                field = StringTable.GetText244() + MiscUtilities.EscapeSqlString(MainForm.ProcessName) + StringTable.GetText245();
+                field = StringTable.GetText244() + MiscUtilities.EscapeSqlString(MainForm.ProcessName).Replace("\\", "\\\\") + StringTable.GetText245();
             }
             availableAccountsTable = database.Query(StringTable.hka() + field);
             if (availableAccountsTable.Rows.Count <= 0)
