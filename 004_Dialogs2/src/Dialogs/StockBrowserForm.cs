@@ -303,7 +303,7 @@ namespace Dialogs
         {
             if (lookups.ExistsForKey(16, MainForm.CurrentUserName))
             {
-                if (ItemsGrid.Rows.Count > 0)
+                if (ItemsGrid.Rows.Count > 0 && ItemsGrid.SelectedCells.Count > 0)
                 {
                     if (ItemsGrid.SelectedCells[balanceColumn].Value.ToString() == StringTable.GetString837())
                     {
@@ -405,7 +405,7 @@ namespace Dialogs
         /// </summary>
         private void DeactivateItem()
         {
-            if (ItemsGrid.Rows.Count > 0)
+            if (ItemsGrid.Rows.Count > 0 && ItemsGrid.SelectedCells.Count > 0)
             {
                 if (ItemsGrid.SelectedCells[statusColumn].Value.ToString() != StringTable.GetText172())
                 {
@@ -521,7 +521,7 @@ namespace Dialogs
         {
             if (lookups.ExistsForKey(16, MainForm.CurrentUserName))
             {
-                if (ItemsGrid.Rows.Count > 0)
+                if (ItemsGrid.Rows.Count > 0 && ItemsGrid.SelectedCells.Count > 0)
                 {
                     if (ItemsGrid.SelectedCells[balanceColumn].Value.ToString() == StringTable.GetString837())
                     {
