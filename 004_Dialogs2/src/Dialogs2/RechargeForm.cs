@@ -350,8 +350,7 @@ namespace Dialogs2 {
             objBtnsPer.FilterDecimalKey(sender, e, tbxNumRecarga.Text);
         }
         private void tbxConfor_KeyPress(object sender, KeyPressEventArgs e) {
-            // The filter checks against tbxNumRecarga's text, not this box's own text.
-            objBtnsPer.FilterDecimalKey(sender, e, tbxNumRecarga.Text);
+            objBtnsPer.FilterDecimalKey(sender, e, tbxConfor.Text);
         }
         private void lbErrorNum_OnVisibleChange(object sender, EventArgs e){
             lbErrorNum.Visible = false;
