@@ -155,6 +155,10 @@ namespace Dialogs2
 
 		private void recordGrid_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0)
+			{
+				return;
+			}
 			SelectCurrent();
 		}
 
