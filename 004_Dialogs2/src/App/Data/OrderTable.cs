@@ -91,29 +91,29 @@ namespace App.Data
                 string idAUsar = producto.productoid;
                 listaDeValores.Add(new string[] { StringTable.GetText57() + indice, idAUsar });
                 listaDeValores.Add(new string[] { StringTable.jcj() + indice, producto.comentarioIndividual });
-                extraSql = extraSql + StringTable.jdw() + indice + StringTable.GetText53() + producto.cantidad + StringTable.GetText42() + producto.costo + StringTable.jdx() + MainForm.CurrentUserName + StringTable.jdy() + indice + StringTable.GetText148();
+                extraSql = extraSql + StringTable.jdw() + indice + StringTable.GetText53() + Convert.ToString(producto.cantidad, System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText42() + Convert.ToString(producto.costo, System.Globalization.CultureInfo.InvariantCulture) + StringTable.jdx() + MainForm.CurrentUserName + StringTable.jdy() + indice + StringTable.GetText148();
                 string prefijo = StringTable.GetText32();
                 if (incluyePreciosMayoreo)
                 {
-                    prefijo = StringTable.GetText39() + producto.precioVenta;
+                    prefijo = StringTable.GetText39() + Convert.ToString(producto.precioVenta, System.Globalization.CultureInfo.InvariantCulture);
                     extraSql = extraSql + StringTable.jdz() + indice + StringTable.GetText50();
                     foreach (PrecioMayoreo item in producto.listPrecioMayoreo)
                     {
-                        extraSql = extraSql + StringTable.jea() + indice + StringTable.GetText42() + item.mas_de + StringTable.GetText42() + item.precio + StringTable.GetText148();
+                        extraSql = extraSql + StringTable.jea() + indice + StringTable.GetText42() + Convert.ToString(item.mas_de, System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText42() + Convert.ToString(item.precio, System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText148();
                     }
                     extraSql = extraSql + StringTable.jeb() + indice + StringTable.GetText50();
                     foreach (ListaPreciosProducto product in producto.listListaPreciosProducto)
                     {
-                        extraSql = extraSql + StringTable.jec() + product.lista_preciosid + StringTable.jed() + indice + StringTable.GetText42() + product.precio + StringTable.GetText148();
+                        extraSql = extraSql + StringTable.jec() + product.lista_preciosid + StringTable.jed() + indice + StringTable.GetText42() + Convert.ToString(product.precio, System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText148();
                     }
                 }
                 if (totalDeProductos == 1)
                 {
-                    extraSql = extraSql + StringTable.jee() + producto.cantidad + StringTable.GetText111() + producto.costo + StringTable.jef() + producto.cantidad + StringTable.jeg() + producto.cantidad + prefijo + StringTable.jeh() + indice + StringTable.GetText50();
+                    extraSql = extraSql + StringTable.jee() + Convert.ToString(producto.cantidad, System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText111() + Convert.ToString(producto.costo, System.Globalization.CultureInfo.InvariantCulture) + StringTable.jef() + Convert.ToString(producto.cantidad, System.Globalization.CultureInfo.InvariantCulture) + StringTable.jeg() + Convert.ToString(producto.cantidad, System.Globalization.CultureInfo.InvariantCulture) + prefijo + StringTable.jeh() + indice + StringTable.GetText50();
                 }
                 else
                 {
-                    extraSql = extraSql + StringTable.jei() + producto.costo + StringTable.jej() + producto.cantidad + prefijo + StringTable.jeh() + indice + StringTable.GetText50();
+                    extraSql = extraSql + StringTable.jei() + Convert.ToString(producto.costo, System.Globalization.CultureInfo.InvariantCulture) + StringTable.jej() + Convert.ToString(producto.cantidad, System.Globalization.CultureInfo.InvariantCulture) + prefijo + StringTable.jeh() + indice + StringTable.GetText50();
                 }
                 indice++;
             }
