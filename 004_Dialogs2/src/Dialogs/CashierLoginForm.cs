@@ -338,11 +338,11 @@ namespace Dialogs
                             }
                             if (Convert.ToInt32(statusTable.Rows[0][StringTable.SessionUserColumn()]) == 1)
                             {
-                                MainForm.SessionUserName = StringTable.DefaultSessionUser();
+                                MainForm.QuantityFormat = StringTable.DefaultSessionUser();
                             }
                             else
                             {
-                                MainForm.SessionUserName = StringTable.GetText124();
+                                MainForm.QuantityFormat = StringTable.GetText124();
                             }
                             // SessionTimeout is never cleared in this form. A value left from an
                             // earlier login therefore also forces admin and full access.

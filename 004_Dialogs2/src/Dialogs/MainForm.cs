@@ -39,7 +39,7 @@ namespace Dialogs
         public static bool UseOnScreenKeyboard = true;
         public static string ConnectionString = StringTable.GetText961();
         public static string DatabaseName = StringTable.GetText962();
-        public static string SessionUserName;
+        public static string QuantityFormat;
         public static bool IsDemoMode;
         public static bool IsAdminMode;
         public static bool HasFullAccess;

@@ -344,7 +344,7 @@ namespace Dialogs
                 double basePrice = Convert.ToDouble(product.Rows[0][StringTable.GetText27()]);
                 PriceLookupResult price = lookupPrice(code, basePrice, quantity);
                 double savings = basePrice - price.UnitPrice;
-                salesGrid.Rows.Add(quantity.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture), StringTable.GetText32(), price.UnitPrice.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture), price.PriceSource, savings, price.UnitPrice.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture), code, product.Rows[0][StringTable.GetText28()].ToString(), StringTable.GetText32(), 0, price.Note);
+                salesGrid.Rows.Add(quantity.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture), StringTable.GetText32(), price.UnitPrice.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture), price.PriceSource, savings, price.UnitPrice.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture), code, product.Rows[0][StringTable.GetText28()].ToString(), StringTable.GetText32(), 0, price.Note);
                 SumPriceGrid();
                 CodeTextBox.Text = StringTable.GetText32();
                 selectNextRow();
@@ -382,7 +382,7 @@ namespace Dialogs
                             double manualPrice = Convert.ToDouble(parts[0]);
                             double manualQuantity = Convert.ToDouble(parts[1]);
                             double manualTotal = manualQuantity * manualPrice;
-                            salesGrid.Rows.Add(manualQuantity.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture), StringTable.GetText32(), manualPrice.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture), StringTable.GetText124(), manualTotal.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture), StringTable.GetText113(), StringTable.GetText125(), StringTable.GetText32(), 0, StringTable.GetText32(), StringTable.GetText32());
+                            salesGrid.Rows.Add(manualQuantity.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture), StringTable.GetText32(), manualPrice.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture), StringTable.GetText124(), manualTotal.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture), StringTable.GetText113(), StringTable.GetText125(), StringTable.GetText32(), 0, StringTable.GetText32(), StringTable.GetText32());
                             SumPriceGrid();
                             CodeTextBox.Text = StringTable.GetText32();
                             selectNextRow();
@@ -468,7 +468,7 @@ namespace Dialogs
                             double unitPrice = Convert.ToDouble(product.Rows[0][StringTable.GetText27()].ToString());
                             double amount = Convert.ToDouble(price) * 0.01;
                             double quantity = amount / unitPrice;
-                            salesGrid.Rows.Add(quantity.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture), StringTable.GetText32(), unitPrice, StringTable.GetText32(), StringTable.GetText124(), amount, productCode, product.Rows[0][StringTable.GetText28()].ToString(), StringTable.GetText32(), StringTable.GetText32(), StringTable.GetText32());
+                            salesGrid.Rows.Add(quantity.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture), StringTable.GetText32(), unitPrice, StringTable.GetText32(), StringTable.GetText124(), amount, productCode, product.Rows[0][StringTable.GetText28()].ToString(), StringTable.GetText32(), StringTable.GetText32(), StringTable.GetText32());
                         }
                         else if (weight != StringTable.GetText32())
                         {
@@ -1111,7 +1111,7 @@ namespace Dialogs
                     if (weighing.PieceCount != 0)
                     {
                         salesGrid.SelectedCells[dvi.PromotionIndex].Value = weighing.PieceCount.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture);
-                        salesGrid.SelectedCells[dvi.SecondaryPromotionIndex].Value = weighing.SecondWeight.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture);
+                        salesGrid.SelectedCells[dvi.SecondaryPromotionIndex].Value = weighing.SecondWeight.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture);
                         salesGrid.SelectedCells[dvi.PromotionTypeIndex].Value = weighing.ProductName;
                     }
 
@@ -1444,7 +1444,7 @@ namespace Dialogs
             double savings = (precio - price.UnitPrice) * cantidad;
             double precioTotal = price.UnitPrice * cantidad;
 
-            row.Cells[StringTable.GetText118()].Value = cantidad.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture);
+            row.Cells[StringTable.GetText118()].Value = cantidad.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture);
             row.Cells[StringTable.GetText141()].Value = price.UnitPrice.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture);
             row.Cells[StringTable.GetText146()].Value = price.PriceSource;
             row.Cells[StringTable.GetText137()].Value = price.Note;

@@ -154,11 +154,11 @@ namespace Dialogs
 
                 if (condicionFacturar == 1)
                 {
-                    MainForm.SessionUserName = StringTable.HalfLetterFormat();
+                    MainForm.QuantityFormat = StringTable.HalfLetterFormat();
                 }
                 else
                 {
-                    MainForm.SessionUserName = StringTable.GetText124();
+                    MainForm.QuantityFormat = StringTable.GetText124();
                 }
 
                 MainForm.IsDemoMode = boldCheckBox.Checked;

@@ -293,7 +293,7 @@ namespace Dialogs
                     descuentos += StringTable.GetString1393() + item[StringTable.GetText160()].ToString() + StringTable.GetString1394() + item[StringTable.GetText156()] + StringTable.GetString1395();
                     descuentos += StringTable.GetString1396() + devuelto + "<br>";
                     descuentos += StringTable.GetString1397() + item[StringTable.GetText161()] + "<br>";
-                    descuentos += StringTable.GetString1398() + precio1.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture);
+                    descuentos += StringTable.GetString1398() + precio1.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture);
                 }
 
                 string nota = string.Empty;
@@ -304,7 +304,7 @@ namespace Dialogs
 
                 this.DetalleVentaDataGridView.Rows.Add(new object[]
                         {
-                            item["IdProducto"], item[StringTable.GetText27()], precio1.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture),
+                            item["IdProducto"], item[StringTable.GetText27()], precio1.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture),
                             descuentos, nota,
                             preTot2.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture),
                             this.salesDayStatus.ResolveStatusLabel(item["NotaNombre"].ToString(), item["PrecioDevuelto"].ToString())

@@ -209,7 +209,7 @@ namespace Dialogs2
         /// <returns></returns>
         public String FormatAmountLine(double totalConteo, double totalCopias, double totalHojas)
         {
-            String caracteres = totalConteo.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture).PadLeft(9, ' ') + totalCopias.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(11, ' ');
+            String caracteres = totalConteo.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture).PadLeft(9, ' ') + totalCopias.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(11, ' ');
             Console.WriteLine(StringTable.ixy() + totalHojas);
             Console.WriteLine(StringTable.ixz() + totalHojas.ToString(StringTable.fst()));
             return caracteres + (Math.Truncate(totalHojas * 100) / 100).ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(12, ' ') + StringTable.GetText324();

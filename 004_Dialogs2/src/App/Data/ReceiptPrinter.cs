@@ -93,10 +93,10 @@ namespace App.Data
         /// </summary>
         public string FormatAmountLine(double quantity, double price, double total)
         {
-            // The quantity format string comes from MainForm.SessionUserName and the money format
+            // The quantity format string comes from MainForm.QuantityFormat and the money format
             // from the string table. Changing either changes the widths the PadLeft calls have to
             // absorb.
-            return quantity.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture).PadLeft(9, ' ') + price.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(15, ' ') + total.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(16, ' ') + StringTable.GetText324();
+            return quantity.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture).PadLeft(9, ' ') + price.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(15, ' ') + total.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(16, ' ') + StringTable.GetText324();
         }
 
         /// <summary>
@@ -700,20 +700,20 @@ namespace App.Data
                         {
                         	line.SetExtraText(line.GetExtraText() + StringTable.GetString3390());
                         }
-                    	line.SetExtraText(line.GetExtraText() + (quantity + extraUnits).ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture).PadLeft(9, ' ') + StringTable.GetText324());
+                    	line.SetExtraText(line.GetExtraText() + (quantity + extraUnits).ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture).PadLeft(9, ' ') + StringTable.GetText324());
                         if (MainForm.RetryCount == 32)
                         {
                         	line.SetExtraText(line.GetExtraText() + StringTable.GetString3391());
-                        	line.SetExtraText(line.GetExtraText() + (StringTable.GetString837() + extraUnits.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture)).PadLeft(9, ' ') + StringTable.GetText324());
+                        	line.SetExtraText(line.GetExtraText() + (StringTable.GetString837() + extraUnits.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture)).PadLeft(9, ' ') + StringTable.GetText324());
                         	line.SetExtraText(line.GetExtraText() + StringTable.GetString3392());
-                        	line.SetExtraText(line.GetExtraText() + StringTable.GetString1398() + quantity.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture).PadLeft(9, ' ') + StringTable.GetText324());
+                        	line.SetExtraText(line.GetExtraText() + StringTable.GetString1398() + quantity.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture).PadLeft(9, ' ') + StringTable.GetText324());
                         }
                         else
                         {
                         	line.SetExtraText(line.GetExtraText() + StringTable.GetString3393());
-                        	line.SetExtraText(line.GetExtraText() + (StringTable.GetString837() + extraUnits.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture)).PadLeft(9, ' ') + StringTable.GetText324());
+                        	line.SetExtraText(line.GetExtraText() + (StringTable.GetString837() + extraUnits.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture)).PadLeft(9, ' ') + StringTable.GetText324());
                         	line.SetExtraText(line.GetExtraText() + StringTable.GetString3394());
-                        	line.SetExtraText(line.GetExtraText() + StringTable.GetString3395() + quantity.ToString(MainForm.SessionUserName, CultureInfo.InvariantCulture).PadLeft(9, ' ') + StringTable.GetText324());
+                        	line.SetExtraText(line.GetExtraText() + StringTable.GetString3395() + quantity.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture).PadLeft(9, ' ') + StringTable.GetText324());
                         }
                     	// The blank line keeps the conversion block apart from the next item.
                     	line.SetExtraText(line.GetExtraText() + StringTable.GetText324());
