@@ -67,7 +67,7 @@ namespace Dialogs
                 }
                 // These stored settings are copied into MainForm's static fields here, before any
                 // login attempt, so they are set even if the login later fails.
-                MainForm.LastErrorCode = this.config.pesajeAvanzado;
+                MainForm.AdvancedWeighing = this.config.pesajeAvanzado;
                 MainForm.UseOnScreenKeyboard = this.config.tecladoEnPantalla;
                 MainForm.IsDirty = this.config.busquedaModoTouch;
                 MainForm.DefaultLanguage = this.config.impresora;

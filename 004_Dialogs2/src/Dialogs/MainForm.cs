@@ -30,7 +30,7 @@ namespace Dialogs
         public static bool IsUpdateAvailable = false;
         public static bool IsAutoSaveEnabled = true;
         public static string DefaultLanguage = StringTable.GetText960();
-        public static int LastErrorCode = 0;
+        public static int AdvancedWeighing = 0;
         public static bool IsDirty = false;
         /// <summary>
         /// Defaults to on. The constructor only reads this value to pick the combo box entry, and

@@ -235,7 +235,7 @@ namespace Dialogs
 			if (System.Convert.ToInt32(dataTable.Rows[0][App.Strings.StringTable.GetText29()]) == 1)
 			{
 				this.advancedWeighingCheckBox.Visible = true;
-				if (MainForm.LastErrorCode == 0)
+				if (MainForm.AdvancedWeighing == 0)
 				{
 					this.ShowSimpleLayout();
 				}
@@ -434,7 +434,7 @@ namespace Dialogs
 		{
 			this.SetQuantity(0.0);
 			this.SetCategory(App.Strings.StringTable.GetText32());
-			if (this.isWeighable && MainForm.LastErrorCode == 1)
+			if (this.isWeighable && MainForm.AdvancedWeighing == 1)
 			{
 				string text = this.quantityTextBox.Text;
 				if (text != App.Strings.StringTable.GetText32() && text != App.Strings.StringTable.GetText33())
@@ -631,7 +631,7 @@ namespace Dialogs
 				this.ShowSimpleLayout();
 			}
 			this.settingsStore.SaveSettings(json);
-			MainForm.LastErrorCode = json.config.pesajeAvanzado;
+			MainForm.AdvancedWeighing = json.config.pesajeAvanzado;
 		}
 
 		private void AcceptButton_Click(object sender, System.EventArgs e)
@@ -786,7 +786,7 @@ namespace Dialogs
 
 		private void AddWeighing()
 		{
-			if (!this.isWeighable || MainForm.LastErrorCode == 0)
+			if (!this.isWeighable || MainForm.AdvancedWeighing == 0)
 			{
 				return;
 			}
@@ -826,7 +826,7 @@ namespace Dialogs
 
 		private void RemoveWeighing()
 		{
-			if (!this.isWeighable || MainForm.LastErrorCode == 0)
+			if (!this.isWeighable || MainForm.AdvancedWeighing == 0)
 			{
 				return;
 			}

@@ -115,9 +115,9 @@ namespace Dialogs2
             //Configuración del modo avanzado
             if (preview == false)
             {
-                // LastErrorCode holds the saved weighing mode, and modoAvanzado writes it. A value
+                // AdvancedWeighing holds the saved weighing mode, and modoAvanzado writes it. A value
                 // of 1 means advanced mode.
-                if (MainForm.LastErrorCode == 1) //Modo de pesaje avanzado esta activo en las configuraciones
+                if (MainForm.AdvancedWeighing == 1) //Modo de pesaje avanzado esta activo en las configuraciones
                 {
                     // The checkbox starts unchecked, so this raises CheckedChanged. That runs
                     // modoAvanzado, which saves mode 1 and lays out the advanced view.
@@ -166,7 +166,7 @@ namespace Dialogs2
 
             if (editOnWide == false)
             {
-                if (MainForm.LastErrorCode == 1)
+                if (MainForm.AdvancedWeighing == 1)
                 {
                     checkBox_modoAvanzado.Checked = true;
                     // Advanced mode in this constructor drops the unit and package inputs. Only
@@ -446,7 +446,7 @@ namespace Dialogs2
             objPesajeAvanzado.SaveSettings(jsonObject);
 
             // Guardando el modo de pesaje en la variable estatica
-            MainForm.LastErrorCode = jsonObject.config.pesajeAvanzado;
+            MainForm.AdvancedWeighing = jsonObject.config.pesajeAvanzado;
         }
 
         // Configuracion del tamaño del formulario cuando se usa el modo avanzado
@@ -563,7 +563,7 @@ namespace Dialogs2
         private void btnAgregarCarrito()
         {
             // Grid actions run only when the saved mode is advanced.
-            if (MainForm.LastErrorCode == 0)
+            if (MainForm.AdvancedWeighing == 0)
             {
                 return;
             }
@@ -597,7 +597,7 @@ namespace Dialogs2
 
         private void btnBorrarCarrito()
         {
-            if (MainForm.LastErrorCode == 0)
+            if (MainForm.AdvancedWeighing == 0)
             {
                 return;
             }
