@@ -180,7 +180,7 @@ namespace Dialogs
                     // Convert.ToInt32 throws on text that is not an integer or that lies outside
                     // Int32 range. The key filter limits typed characters, but the box allows up
                     // to 20 characters.
-                    MainForm.UserCount = Convert.ToInt32(this.cashRegisterTextBox.Text);
+                    MainForm.CashRegisterNumber = Convert.ToInt32(this.cashRegisterTextBox.Text);
                     DataTable dataTable = clientTable.SelectByKey(this.cashRegisterTextBox.Text);
                     if (dataTable.Rows.Count > 0)
                     {
@@ -195,8 +195,8 @@ namespace Dialogs
                             // A positive id means the till is already linked. The cashier must
                             // confirm taking it over. Answering No reopens the connection settings
                             // and stops the login.
-                            if (itemRepository.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName, false) > 0 &&
-                                MessageBox.Show(StringTable.CashRegisterInUsePrefix() + MainForm.UserCount + StringTable.CashRegisterInUseSuffix(), StringTable.GetText120(), MessageBoxButtons.YesNo) ==
+                            if (itemRepository.FindOrCreateId(MainForm.CashRegisterNumber, MainForm.CurrentUserName, false) > 0 &&
+                                MessageBox.Show(StringTable.CashRegisterInUsePrefix() + MainForm.CashRegisterNumber + StringTable.CashRegisterInUseSuffix(), StringTable.GetText120(), MessageBoxButtons.YesNo) ==
                                 DialogResult.No)
                             {
                                 // The connection settings are shown here regardless of their

@@ -50,7 +50,7 @@ namespace Dialogs
         {
             OrderRepository al = new OrderRepository();
             CustomerSearch al2 = new CustomerSearch();
-            int idcartera = varcom.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName, true);
+            int idcartera = varcom.FindOrCreateId(MainForm.CashRegisterNumber, MainForm.CurrentUserName, true);
             if (cndb.Query(StringTable.GetString1326() + varbencc).Rows.Count > 0)
             {
                 return 2;
@@ -147,7 +147,7 @@ namespace Dialogs
             {
                 vquery += StringTable.GetText48() + vtotrecv.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1348();
             }
-            int idcartera = varcom.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName,true);
+            int idcartera = varcom.FindOrCreateId(MainForm.CashRegisterNumber, MainForm.CurrentUserName,true);
            
             lst.Add(new string[] { StringTable.GetString378(), varcli });
             vquery += StringTable.GetString1349() + varbencc + StringTable.GetString1350() + vkilo.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetText42() + vtotrecv.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString1351() + idcartera + StringTable.GetText148();

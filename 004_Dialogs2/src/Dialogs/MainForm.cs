@@ -49,7 +49,7 @@ namespace Dialogs
         public static bool IsManager = false;
         public static int AccessLevel = 0;
         public static bool IsMaintenance;
-        public static int UserCount;
+        public static int CashRegisterNumber;
 
         public MainForm(bool flag)
         {
@@ -90,7 +90,7 @@ namespace Dialogs
             // From here on, a change to the combo box is a user choice and is saved.
             isInitializing = false;
             clockLabel.Text = DateTime.Now.ToShortTimeString();
-            userCountLabel.Text = StringTable.GetText887() + UserCount;
+            userCountLabel.Text = StringTable.GetText887() + CashRegisterNumber;
             // Takes row 0 with no count check, so the lookup key must always return at least one
             // row or the constructor throws. IsManager is only ever set to true here, never reset,
             // so a value left over from an earlier user stays in place.

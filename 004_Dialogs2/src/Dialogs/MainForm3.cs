@@ -994,7 +994,7 @@ namespace Dialogs
             }
 
             ItemRepository items = new ItemRepository();
-            int recordId = items.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName, false);
+            int recordId = items.FindOrCreateId(MainForm.CashRegisterNumber, MainForm.CurrentUserName, false);
             if (recordId == 0)
             {
                 MessageBox.Show(StringTable.GetText167(), StringTable.GetText120());

@@ -624,7 +624,7 @@ namespace Dialogs
             }
             // This is resolved only after all validation returns, so a refused sale does not reach
             // it.
-            userId = itemRepository.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName, true);
+            userId = itemRepository.FindOrCreateId(MainForm.CashRegisterNumber, MainForm.CurrentUserName, true);
             if (paid > total)
             {
                 change = paid - total;
@@ -912,7 +912,7 @@ namespace Dialogs
                 restar = pagado - pagar;
             }
 
-            int usuManu = itemRepository.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName, true);
+            int usuManu = itemRepository.FindOrCreateId(MainForm.CashRegisterNumber, MainForm.CurrentUserName, true);
             string tx = StringTable.GetString409() + pagar.ToString(CultureInfo.InvariantCulture) +
                         StringTable.GetText371() + restar.ToString(CultureInfo.InvariantCulture) + StringTable.GetText42() +
                         usuManu + StringTable.GetString410();

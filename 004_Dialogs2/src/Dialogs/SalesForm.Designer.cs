@@ -86,11 +86,11 @@ namespace Dialogs
         {
             InitializeComponent();
 
-            int factura = this.itemRepository.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName, true);
+            int factura = this.itemRepository.FindOrCreateId(MainForm.CashRegisterNumber, MainForm.CurrentUserName, true);
             this.itemRepository.SelectByKey(factura.ToString());
-            this.Limpiar(null, MainForm.UserCount.ToString(), this.DesdiaDateTimePicker.Value.ToString("yyyyMMdd"));
+            this.Limpiar(null, MainForm.CashRegisterNumber.ToString(), this.DesdiaDateTimePicker.Value.ToString("yyyyMMdd"));
             this.CargarSucursal();
-            this.SucComboBox.SelectedValue = MainForm.UserCount;
+            this.SucComboBox.SelectedValue = MainForm.CashRegisterNumber;
             this.reopenButton.Visible = false;
             this.VendedorLabel.Visible = false;
         }
@@ -112,7 +112,7 @@ namespace Dialogs
             this.SucComboBox.DataSource = sucursal;
             this.SucComboBox.DisplayMember = "SucPrefijo";
             this.SucComboBox.ValueMember = "SucPrefijo";
-            this.SucComboBox.SelectedValue = MainForm.UserCount;
+            this.SucComboBox.SelectedValue = MainForm.CashRegisterNumber;
         }
 
         // Metodo que llena la Consulta data grid view.

@@ -95,7 +95,7 @@ namespace Dialogs2
 			}
 			// The id is fetched or created before the detail insert, so it may exist even when the
 			// insert fails.
-			int id = itemRepository.FindOrCreateId(MainForm.UserCount, MainForm.CurrentUserName, true);
+			int id = itemRepository.FindOrCreateId(MainForm.CashRegisterNumber, MainForm.CurrentUserName, true);
 			if (receiptTable.InsertDetail(id, amount, commentTextBox.Text, MainForm.CurrentUserName) > 0)
 			{
 				// The receipt prints only after the insert reports at least one row; a zero result
