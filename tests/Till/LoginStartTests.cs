@@ -46,7 +46,7 @@ namespace Tests.Till
                 Assert.Equal("3", Field<TextBox>(login, "cashRegisterTextBox").Text);
             }
             Assert.Equal("Ticket80", MainForm.DefaultLanguage);
-            Assert.Equal(40, MainForm.RetryCount);
+            Assert.Equal(40, MainForm.PrinterLineWidth);
             Assert.True(MainForm.UseOnScreenKeyboard);
         }
     }

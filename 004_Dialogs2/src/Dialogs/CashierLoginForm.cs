@@ -74,11 +74,11 @@ namespace Dialogs
                 // A printer character count of zero or less falls back to 40.
                 if (this.config.numCaracteresImpresora > 0)
                 {
-                    MainForm.RetryCount = this.config.numCaracteresImpresora;
+                    MainForm.PrinterLineWidth = this.config.numCaracteresImpresora;
                 }
                 else
                 {
-                    MainForm.RetryCount = 40;
+                    MainForm.PrinterLineWidth = 40;
                 }
                 this.Text = StringTable.LoginTitlePrefix() + Assembly.GetExecutingAssembly().GetName().Version.ToString();
             }

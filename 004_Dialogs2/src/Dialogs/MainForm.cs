@@ -17,7 +17,7 @@ namespace Dialogs
         public static bool HasStarted;
         public static string ProcessName;
         public static string CurrentUserName = StringTable.GetText959();
-        public static int RetryCount;
+        public static int PrinterLineWidth;
         public static string LastMessage;
         public static bool IsDebugMode = false;
         public static bool IsTrialMode = false;

@@ -89,7 +89,7 @@ namespace Dialogs
                 settingsStore.Settings.config.numCaracteresImpresora = Convert.ToInt32(valveraVentanaUsoSistemaTamanioCuadrosVenta.SelectedItem);
                 settingsStore.SaveSettings(settingsStore.Settings);
                 MainForm.DefaultLanguage = settingsStore.Settings.config.impresora;
-                MainForm.RetryCount = settingsStore.Settings.config.numCaracteresImpresora;
+                MainForm.PrinterLineWidth = settingsStore.Settings.config.numCaracteresImpresora;
 
                 String imprimirEnImpresoraNoFiscal = StringTable.GetText165();
                 

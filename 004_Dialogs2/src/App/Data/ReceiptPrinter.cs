@@ -170,7 +170,7 @@ namespace App.Data
             text += headerText;
             // A value of 32 selects the 32-column layout through the shared formatter. Every other
             // value takes the 40-column helpers inherited from the base class.
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += formatter.FormatLeftRight(StringTable.GetString1394(), box.Rows[0][StringTable.GetString509()].ToString());
                 text += formatter.FormatLeftRight(StringTable.GetString3332() + boxId, StringTable.GetString3333() + box.Rows[0][StringTable.GetString488()]);
@@ -200,7 +200,7 @@ namespace App.Data
                 // The running total is summed here, but the printed totals further down come from
                 // the box row.
                 total += Convert.ToDouble(row[StringTable.GetString3340()]);
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     text += formatter.FormatItemLine(Convert.ToInt32(row[StringTable.GetString506()]), Convert.ToDouble(row[StringTable.GetString1458()]), Convert.ToDouble(row[StringTable.GetString1459()]), Convert.ToDouble(row[StringTable.GetString3340()]));
                 }
@@ -210,7 +210,7 @@ namespace App.Data
                 }
             }
 
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3336();
                 text += formatter.FormatLeftRight(StringTable.GetString3341(), box.Rows[0][StringTable.GetString497()].ToString());
@@ -266,7 +266,7 @@ namespace App.Data
             if (documents.Rows.Count > 0)
             {
                 text += StringTable.GetString3346();
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     text += StringTable.GetString3347();
                     text += StringTable.GetString3348();
@@ -287,7 +287,7 @@ namespace App.Data
                     // column. The section total is the sum of these values across all documents.
                     double pending = Convert.ToDouble(row[StringTable.GetString497()]) - Convert.ToDouble(row[StringTable.GetString1355()]);
                     balance += pending;
-                    if (MainForm.RetryCount == 32)
+                    if (MainForm.PrinterLineWidth == 32)
                     {
                         text = text + row[StringTable.GetString509()] + StringTable.GetText324();
                         text += formatter.FormatItemLine(Convert.ToInt32(row[StringTable.GetString506()]), Convert.ToDouble(row[StringTable.GetString497()]), Convert.ToDouble(row[StringTable.GetString1355()]), pending);
@@ -298,7 +298,7 @@ namespace App.Data
                         text += FormatRow(Convert.ToInt32(row[StringTable.GetString506()]), Convert.ToDouble(row[StringTable.GetString497()]), Convert.ToDouble(row[StringTable.GetString1355()]), pending);
                     }
                 }
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     text += StringTable.GetString3336();
                     text += formatter.FormatLeftRight(StringTable.GetString3353(), StringTable.GetString499() + balance.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture));
@@ -331,7 +331,7 @@ namespace App.Data
             string text = StringTable.GetText32();
             text += GetLogoText();
             text += headerText;
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3355();
                 // The 31-character cut needs the joined text to reach at least that length, or
@@ -355,7 +355,7 @@ namespace App.Data
             }
             for (int index = 0; index < items.Rows.Count; index++)
             {
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     // In the 32-column layout the amount goes on its own right-aligned line,
                     // because code, description and amount do not fit together.
@@ -369,7 +369,7 @@ namespace App.Data
                     text = text + items.Rows[index][StringTable.GetString706()].ToString().PadLeft(11, ' ') + StringTable.GetString1394() + items.Rows[index][StringTable.GetString1112()].ToString().PadRight(17, ' ') + items.Rows[index][StringTable.GetText11()].ToString().PadLeft(11, ' ') + StringTable.GetText324();
                 }
             }
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += formatter.RightAlignLine(StringTable.GetString3364() + footer);
             }
@@ -402,7 +402,7 @@ namespace App.Data
             // Rows[0] requires that the bill exists, otherwise IndexOutOfRangeException is thrown
             // before printing.
             string clientName = bill.Rows[0][StringTable.GetText2()].ToString();
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3367();
                 text = text + StringTable.GetString3368() + billId + StringTable.GetText324();
@@ -418,7 +418,7 @@ namespace App.Data
                 text = text + (StringTable.GetString3368() + billId).PadRight(18, ' ') + bill.Rows[0][StringTable.GetString509()] + StringTable.GetText324();
                 text = text + StringTable.GetString3370() + clientName + StringTable.GetText324();
             }
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3336();
                 text += StringTable.GetString3372();
@@ -437,7 +437,7 @@ namespace App.Data
             {
                 ReceiptLine line = new ReceiptLine();
                 string description = dataRow[StringTable.GetText28()].ToString();
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                 	line.SetMainText(line.GetMainText() + formatter.FormatLine(description));
                 }
@@ -462,7 +462,7 @@ namespace App.Data
                 {
                     shownPrice = unitPrice + unitDiscount;
                 }
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                 	line.SetMainText(line.GetMainText() + formatter.FormatAmountLine(quantity, shownPrice, lineTotal));
                 }
@@ -484,7 +484,7 @@ namespace App.Data
                     // to a negative discountTotal.
                     double discountAmount = unitDiscount * quantity * -1.0;
                     discountTotal += discountAmount;
-                    if (MainForm.RetryCount == 32)
+                    if (MainForm.PrinterLineWidth == 32)
                     {
                     	line.SetDiscountText(StringTable.GetString3374() + percent.ToString(StringTable.GetString1052(), CultureInfo.InvariantCulture).PadRight(3, ' ') + StringTable.GetString1128() + discountAmount.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(15, ' ') + StringTable.GetText324());
                     }
@@ -529,7 +529,7 @@ namespace App.Data
                 // example, 2 units at 80 with 40 of discount give grandTotal 160, discountTotal
                 // -40 and subtotal 200.
                 double subtotal = grandTotal - discountTotal;
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     text += StringTable.GetString3336();
                     text += formatter.FormatLeftRight(StringTable.GetString3376(), subtotal.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture));
@@ -544,7 +544,7 @@ namespace App.Data
                     text += FormatTwoColumns(StringTable.GetString3379(), grandTotal.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture));
                 }
             }
-            else if (MainForm.RetryCount == 32)
+            else if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3336();
                 text += formatter.FormatLeftRight(StringTable.GetString3379(), grandTotal.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture));
@@ -569,7 +569,7 @@ namespace App.Data
             PrintTitle();
             text += GetLogoText();
             text += headerText;
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += formatter.FormatLeftRight(StringTable.GetString1394(), invoice.Rows[0][StringTable.GetString509()].ToString());
                 text += formatter.FormatLeftRight(StringTable.GetString3380() + invoiceId, StringTable.GetString3333() + invoice.Rows[0][StringTable.GetString488()]);
@@ -584,9 +584,9 @@ namespace App.Data
                 // The cut length follows the configured width minus one, so this line serves both
                 // layouts. The same length precondition as the fixed-width Substring calls applies
                 // here.
-                text = text + (StringTable.GetString3334() + invoice.Rows[0][StringTable.GetString3381()] + StringTable.GetString1394() + invoice.Rows[0][StringTable.GetString1374()] + StringTable.GetString3335()).Substring(0, MainForm.RetryCount - 1) + StringTable.GetText324();
+                text = text + (StringTable.GetString3334() + invoice.Rows[0][StringTable.GetString3381()] + StringTable.GetString1394() + invoice.Rows[0][StringTable.GetString1374()] + StringTable.GetString3335()).Substring(0, MainForm.PrinterLineWidth - 1) + StringTable.GetText324();
             }
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3336();
                 text += StringTable.GetString3372();
@@ -608,7 +608,7 @@ namespace App.Data
                 {
                     description = row[StringTable.GetString1380()] + StringTable.GetString1381() + row[StringTable.GetString1382()] + StringTable.GetString2180();
                 }
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                 	line.SetMainText(line.GetMainText() + formatter.FormatLine(description));
                 }
@@ -633,7 +633,7 @@ namespace App.Data
                     lineTotal = quantity * price;
                     shownPrice = price;
                 }
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                 	line.SetMainText(line.GetMainText() + formatter.FormatAmountLine(quantity, shownPrice, lineTotal));
                 }
@@ -651,7 +651,7 @@ namespace App.Data
                     line.SetAmount(percent);
                     double discountAmount = discount * quantity * -1.0;
                     discountTotal += discountAmount;
-                    if (MainForm.RetryCount == 32)
+                    if (MainForm.PrinterLineWidth == 32)
                     {
                     	line.SetDiscountText(StringTable.GetString3382() + percent.ToString(StringTable.GetString1052(), CultureInfo.InvariantCulture).PadRight(3, ' ') + StringTable.GetString1128() + discountAmount.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture).PadLeft(15, ' ') + StringTable.GetText324());
                     }
@@ -692,7 +692,7 @@ namespace App.Data
                     if (extraUnits != 0.0)
                     {
                     	line.SetExtraText(line.GetExtraText() + StringTable.GetString3388() + row[StringTable.GetText160()] + StringTable.GetString1394() + unitFactor.ToString(StringTable.GetText165(), CultureInfo.InvariantCulture) + StringTable.GetString1395());
-                        if (MainForm.RetryCount == 32)
+                        if (MainForm.PrinterLineWidth == 32)
                         {
                         	line.SetExtraText(line.GetExtraText() + StringTable.GetString3389());
                         }
@@ -701,7 +701,7 @@ namespace App.Data
                         	line.SetExtraText(line.GetExtraText() + StringTable.GetString3390());
                         }
                     	line.SetExtraText(line.GetExtraText() + (quantity + extraUnits).ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture).PadLeft(9, ' ') + StringTable.GetText324());
-                        if (MainForm.RetryCount == 32)
+                        if (MainForm.PrinterLineWidth == 32)
                         {
                         	line.SetExtraText(line.GetExtraText() + StringTable.GetString3391());
                         	line.SetExtraText(line.GetExtraText() + (StringTable.GetString837() + extraUnits.ToString(MainForm.QuantityFormat, CultureInfo.InvariantCulture)).PadLeft(9, ' ') + StringTable.GetText324());
@@ -718,7 +718,7 @@ namespace App.Data
                     	// The blank line keeps the conversion block apart from the next item.
                     	line.SetExtraText(line.GetExtraText() + StringTable.GetText324());
                     }
-                    else if (MainForm.RetryCount == 32)
+                    else if (MainForm.PrinterLineWidth == 32)
                     {
                     	// The unit name is padded with dots to 11 columns in the narrow layout and
                     	// to 16 columns in the wide one, so the factor starts at the same column
@@ -759,7 +759,7 @@ namespace App.Data
                 // The subtotal is rebuilt from the stored invoice total rather than from summed
                 // lines, so it matches the figure printed below it.
                 double subtotal = Convert.ToDouble(invoice.Rows[0][StringTable.GetString497()]) - discountTotal;
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     text += StringTable.GetString3336();
                     text += formatter.FormatLeftRight(StringTable.GetString3376(), subtotal.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture));
@@ -774,7 +774,7 @@ namespace App.Data
                     text += FormatTwoColumns(StringTable.GetString3398(), invoice.Rows[0][StringTable.GetString497()].ToString());
                 }
             }
-            else if (MainForm.RetryCount == 32)
+            else if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3336();
                 text += formatter.FormatLeftRight(StringTable.GetString3398(), invoice.Rows[0][StringTable.GetString497()].ToString());
@@ -787,7 +787,7 @@ namespace App.Data
             // Each payment row prints its description and amount. The block always ends with a
             // blank line, even when there are no payments.
             DataTable payments = products.QueryByKey(invoiceId);
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 foreach (DataRow paymentRow in payments.Rows)
                 {
@@ -808,7 +808,7 @@ namespace App.Data
             // column, followed by the second footer section.
             if (Convert.ToInt32(invoice.Rows[0][StringTable.GetString496()]) == 1)
             {
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     text += formatter.FormatLeftRight(StringTable.GetString3400(), invoice.Rows[0][StringTable.GetString497()].ToString());
                     if (printCopyNote)
@@ -831,7 +831,7 @@ namespace App.Data
                 // amountDue adds the second amount column to the invoice total. For example, a
                 // total of 100 with 20 in that column prints 120.
                 double amountDue = Convert.ToDouble(invoice.Rows[0][StringTable.GetString497()]) + Convert.ToDouble(invoice.Rows[0][StringTable.GetString1953()]);
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     text += formatter.FormatLeftRight(StringTable.GetString3342(), amountDue.ToString(StringTable.GetText124(), CultureInfo.InvariantCulture));
                     text += formatter.FormatLeftRight(StringTable.GetString3343(), invoice.Rows[0][StringTable.GetString1953()].ToString());
@@ -858,7 +858,7 @@ namespace App.Data
                 RemoteRecordFetcher fetcher = new RemoteRecordFetcher();
                 DataRow record = fetcher.SelectColumns(StringTable.GetText111(), StringTable.GetText32()).Rows[0];
                 text += StringTable.GetText324();
-                if (MainForm.RetryCount == 32)
+                if (MainForm.PrinterLineWidth == 32)
                 {
                     text += StringTable.GetString3401();
                     text += StringTable.GetString3402();
@@ -952,7 +952,7 @@ namespace App.Data
         public void PrintLetterhead(string number, string title, string firstLine, string secondLine, string thirdLine, string groupThreeItem1, string groupThreeItem2, string groupThreeItem3, string groupThreeItem4, string groupThreeTotal, string groupTwoItem1, string groupTwoItem2, string groupTwoItem3, string groupTwoItem4, string groupTwoItem5, string groupTwoItem6, string groupTwoItem7, string groupTwoItem8, string groupTwoTotal, string fourthLine, string groupOneTotal, string groupOneItem1, string groupOneItem2, string groupOneItem3, DataTable firstDetails, DataTable secondDetails, DataTable thirdDetails)
         {
             string text = StringTable.GetText32();
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text = StringTable.GetString3412();
                 text += formatter.FormatLeftRight(StringTable.GetString3413() + title, StringTable.GetString3414() + number);
@@ -964,7 +964,7 @@ namespace App.Data
             }
             text = text + StringTable.GetString3416() + firstLine + StringTable.GetText324();
             text = text + StringTable.GetString3417() + fourthLine + StringTable.GetText324();
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3336();
             }
@@ -974,7 +974,7 @@ namespace App.Data
             }
             text = text + StringTable.GetString3418() + secondLine + StringTable.GetText324();
             text = text + StringTable.GetString3419() + thirdLine + StringTable.GetString3331();
-            if (MainForm.RetryCount == 32)
+            if (MainForm.PrinterLineWidth == 32)
             {
                 text += StringTable.GetString3420();
                 text += formatter.FormatLeftRight(StringTable.GetString424(), groupOneItem1);
@@ -1037,7 +1037,7 @@ namespace App.Data
                 foreach (DataRow row in firstDetails.Rows)
                 {
                     text = text + StringTable.GetText111() + row[StringTable.GetString521()] + StringTable.GetText324();
-                    if (MainForm.RetryCount == 32)
+                    if (MainForm.PrinterLineWidth == 32)
                     {
                         text += formatter.FormatLeftRight(row[StringTable.GetString509()].ToString(), row[StringTable.GetText47()].ToString());
                     }
@@ -1053,7 +1053,7 @@ namespace App.Data
                 foreach (DataRow row in secondDetails.Rows)
                 {
                     text = text + StringTable.GetText111() + row[StringTable.GetString521()] + StringTable.GetText324();
-                    if (MainForm.RetryCount == 32)
+                    if (MainForm.PrinterLineWidth == 32)
                     {
                         text += formatter.FormatLeftRight(row[StringTable.GetString509()].ToString(), row[StringTable.GetText47()].ToString());
                     }
@@ -1070,7 +1070,7 @@ namespace App.Data
                 {
                     // The third detail table uses different columns and prints no prefix line,
                     // unlike the first two.
-                    if (MainForm.RetryCount == 32)
+                    if (MainForm.PrinterLineWidth == 32)
                     {
                         text += formatter.FormatLeftRight(row[StringTable.GetText243()].ToString(), row[StringTable.GetText3()].ToString());
                     }
