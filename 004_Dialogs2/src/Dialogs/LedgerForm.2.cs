@@ -78,7 +78,7 @@ namespace Dialogs
             }
         }
 
-        private void ExportEntries(object sender, EventArgs e)
+        private void PrintEntries(object sender, EventArgs e)
         {
             // Export and print do nothing when the summary table has no rows.
             if (this.accountSummaryTable.Rows.Count > 0)
@@ -87,7 +87,7 @@ namespace Dialogs
             }
         }
 
-        private void PrintEntries(object sender, EventArgs e)
+        private void ExportEntries(object sender, EventArgs e)
         {
             if (this.accountSummaryTable.Rows.Count > 0)
             {

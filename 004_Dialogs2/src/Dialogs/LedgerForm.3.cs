@@ -2405,10 +2405,9 @@ namespace Dialogs
             this.tenthSaveButton.Text = StringTable.GetString880();
             this.tenthSaveButton.TextImageRelation = TextImageRelation.ImageAboveText;
             this.tenthSaveButton.UseVisualStyleBackColor = false;
-            // On this tab, the button at x 104 runs PrintEntries and the one at x 12 runs
-            // ExportEntries. The positions are the reverse of the other tabs, where the left
-            // button prints.
-            this.tenthSaveButton.Click += new System.EventHandler(this.PrintEntries);
+            // As on the other tabs, the button at x 104 runs ExportEntries and the one at x 12
+            // runs PrintEntries.
+            this.tenthSaveButton.Click += new System.EventHandler(this.ExportEntries);
             // tenthEmailButton
             this.tenthEmailButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.tenthEmailButton.BackColor = Color.FromArgb(248, 188, 56);
@@ -2425,7 +2424,7 @@ namespace Dialogs
             this.tenthEmailButton.Text = StringTable.GetString882();
             this.tenthEmailButton.TextImageRelation = TextImageRelation.ImageAboveText;
             this.tenthEmailButton.UseVisualStyleBackColor = false;
-            this.tenthEmailButton.Click += new System.EventHandler(this.ExportEntries);
+            this.tenthEmailButton.Click += new System.EventHandler(this.PrintEntries);
             // sixteenthPanel
             this.sixteenthPanel.AutoScroll = true;
             this.sixteenthPanel.BackColor = Color.White;
