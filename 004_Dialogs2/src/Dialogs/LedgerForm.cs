@@ -209,7 +209,7 @@ namespace Dialogs
         /// </summary>
         public LedgerForm()
         {
-            RunSearch();
+            InitializeComponent();
             DataTable list = new DataTable();
             list = lookupRepository.Query(StringTable.GetString1131());
             categoryBox.Items.Add(StringTable.GetString831());

@@ -8,7 +8,7 @@ namespace Dialogs
 {
     public partial class LedgerForm : Form
     {
-        private void RunSearch()
+        private void InitializeComponent()
         {
             // Each grid gets its own header and cell style objects, so restyling one grid never
             // changes another even where the settings match.
