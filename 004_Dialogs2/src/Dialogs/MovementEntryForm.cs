@@ -97,7 +97,7 @@ namespace Dialogs
             }
             // The error shows when the amount fails IsInteger and the account check also returns
             // true, or when the amount cannot be read as a number at all.
-            if ((!validator.IsInteger(textBox2.Text) && database.IsAvailable(AccountBox.Text)) || !double.TryParse(textBox2.Text, out double parsedAmount))
+            if ((!validator.IsInteger(textBox2.Text) && database.IsAvailable(AccountBox.Text)) || !double.TryParse(textBox2.Text, out _))
             {
                 MessageBox.Show(StringTable.GetString475(), StringTable.GetText35());
                 return;

@@ -499,7 +499,7 @@ namespace App.Data
             double discountPercent = 0.0;
             // All lines must carry the same rounded percentage for the summary form to be used.
             // With one line or no discount the comparison is skipped and sameDiscount stays true.
-            if (discountTotal < 0.0 && lines.Count > 0)
+            if (discountTotal < 0.0)
             {
                 discountPercent = lines[0].GetAmount();
                 for (int j = 1; j < lines.Count; j++)
@@ -734,7 +734,7 @@ namespace App.Data
             }
             bool sameDiscount = true;
             double discountPercent = 0.0;
-            if (discountTotal < 0.0 && lines.Count > 0)
+            if (discountTotal < 0.0)
             {
                 discountPercent = lines[0].GetAmount();
                 for (int i = 1; i < lines.Count; i++)
