@@ -544,6 +544,11 @@ namespace Dialogs {
                 // gives type 1 and a negative amount gives type 0. At zero, type 3 means no
                 // movement entry is added.
                 double creditAmount = Convert.ToDouble(creditTextBox.Text, System.Globalization.CultureInfo.InvariantCulture);
+                // As in UpdateRecord, a cash record never carries a balance.
+                if (credit == 0 && creditAmount != 0.0) {
+                    MessageBox.Show(StringTable.fzs(), StringTable.GetText35());
+                    return;
+                }
                 if (creditAmount > 0.0) {
                     movementType = 1;
                 } else if (creditAmount < 0.0) {

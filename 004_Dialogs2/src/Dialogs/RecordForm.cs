@@ -73,7 +73,7 @@ namespace Dialogs
 
             // Success requires exactly one affected row. Setting DialogResult to OK then closes
             // the modal dialog for the caller.
-            if (lookupQueries.UpdateRecord(codeTextBox.Text, nameTextBox.Text, StringTable.GetText32(), condition) == 1) 
+            if (lookupQueries.InsertRecord(codeTextBox.Text, nameTextBox.Text, StringTable.GetText32(), condition) == 1) 
             {
                 DialogResult = System.Windows.Forms.DialogResult.OK; 
             } 
@@ -112,7 +112,7 @@ namespace Dialogs
             int condition = 0;
             if (conditionComboBox.Text == StringTable.FormalContributorText())
                 condition = 1;
-            if (lookupQueries.InsertRecord(codeTextBox.Text, nameTextBox.Text, StringTable.GetText32(), condition) == 1) 
+            if (lookupQueries.UpdateRecord(codeTextBox.Text, nameTextBox.Text, StringTable.GetText32(), condition) == 1) 
             {
                 DialogResult = System.Windows.Forms.DialogResult.OK; 
             } 

@@ -40,7 +40,7 @@ namespace Dialogs2
             System.Data.DataTable priceLists = new System.Data.DataTable();
             priceLists = listings.SelectColumns("TiendaSucursal", "");
 
-            PriceListCombo.DataSource = branches;
+            PriceListCombo.DataSource = priceLists;
             PriceListCombo.DisplayMember = "Nombre";
             PriceListCombo.ValueMember = "ClaveSucursal";
 

@@ -79,7 +79,8 @@ namespace App.Data
 
                 if (newReport != StringTable.GetText32())
                 {
-                    trabajoSQL = trabajoSQL + StringTable.jow() + newReport;
+                    parametros.Add(new string[] { "@newReport", newReport });
+                    trabajoSQL = trabajoSQL + StringTable.jow() + "@newReport";
                 }
 
                 sql = StringTable.jox() + trabajoSQL;
